@@ -1,0 +1,137 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class HTMLAreaEvents2_SinkHelper
+    {
+        public bool onmousewheel(IHTMLEventObj a) { return m_onmousewheelDelegate != null && m_onmousewheelDelegate(a); }
+        public void onresizeend(IHTMLEventObj a) { if (m_onresizeendDelegate != null) m_onresizeendDelegate(a); }
+        public bool onresizestart(IHTMLEventObj a) { return m_onresizestartDelegate != null && m_onresizestartDelegate(a); }
+        public void onmoveend(IHTMLEventObj a) { if (m_onmoveendDelegate != null) m_onmoveendDelegate(a); }
+        public bool onmovestart(IHTMLEventObj a) { return m_onmovestartDelegate != null && m_onmovestartDelegate(a); }
+        public bool oncontrolselect(IHTMLEventObj a) { return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(a); }
+        public void onmove(IHTMLEventObj a) { if (m_onmoveDelegate != null) m_onmoveDelegate(a); }
+        public void onfocusout(IHTMLEventObj a) { if (m_onfocusoutDelegate != null) m_onfocusoutDelegate(a); }
+        public void onfocusin(IHTMLEventObj a) { if (m_onfocusinDelegate != null) m_onfocusinDelegate(a); }
+        public bool onbeforeactivate(IHTMLEventObj a) { return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(a); }
+        public bool onbeforedeactivate(IHTMLEventObj a) { return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(a); }
+        public void ondeactivate(IHTMLEventObj a) { if (m_ondeactivateDelegate != null) m_ondeactivateDelegate(a); }
+        public void onactivate(IHTMLEventObj a) { if (m_onactivateDelegate != null) m_onactivateDelegate(a); }
+        public void onmouseleave(IHTMLEventObj a) { if (m_onmouseleaveDelegate != null) m_onmouseleaveDelegate(a); }
+        public void onmouseenter(IHTMLEventObj a) { if (m_onmouseenterDelegate != null) m_onmouseenterDelegate(a); }
+        public void onpage(IHTMLEventObj a) { if (m_onpageDelegate != null) m_onpageDelegate(a); }
+        public void onlayoutcomplete(IHTMLEventObj a) { if (m_onlayoutcompleteDelegate != null) m_onlayoutcompleteDelegate(a); }
+        public void onreadystatechange(IHTMLEventObj a) { if (m_onreadystatechangeDelegate != null) m_onreadystatechangeDelegate(a); }
+        public void oncellchange(IHTMLEventObj a) { if (m_oncellchangeDelegate != null) m_oncellchangeDelegate(a); }
+        public void onrowsinserted(IHTMLEventObj a) { if (m_onrowsinsertedDelegate != null) m_onrowsinsertedDelegate(a); }
+        public void onrowsdelete(IHTMLEventObj a) { if (m_onrowsdeleteDelegate != null) m_onrowsdeleteDelegate(a); }
+        public bool oncontextmenu(IHTMLEventObj a) { return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a); }
+        public bool onpaste(IHTMLEventObj a) { return m_onpasteDelegate != null && m_onpasteDelegate(a); }
+        public bool onbeforepaste(IHTMLEventObj a) { return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a); }
+        public bool oncopy(IHTMLEventObj a) { return m_oncopyDelegate != null && m_oncopyDelegate(a); }
+        public bool onbeforecopy(IHTMLEventObj a) { return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a); }
+        public bool oncut(IHTMLEventObj a) { return m_oncutDelegate != null && m_oncutDelegate(a); }
+        public bool onbeforecut(IHTMLEventObj a) { return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a); }
+        public bool ondrop(IHTMLEventObj a) { return m_ondropDelegate != null && m_ondropDelegate(a); }
+        public void ondragleave(IHTMLEventObj a) { if (m_ondragleaveDelegate != null) m_ondragleaveDelegate(a); }
+        public bool ondragover(IHTMLEventObj a) { return m_ondragoverDelegate != null && m_ondragoverDelegate(a); }
+        public bool ondragenter(IHTMLEventObj a) { return m_ondragenterDelegate != null && m_ondragenterDelegate(a); }
+        public void ondragend(IHTMLEventObj a) { if (m_ondragendDelegate != null) m_ondragendDelegate(a); }
+        public bool ondrag(IHTMLEventObj a) { return m_ondragDelegate != null && m_ondragDelegate(a); }
+        public void onresize(IHTMLEventObj a) { if (m_onresizeDelegate != null) m_onresizeDelegate(a); }
+        public void onblur(IHTMLEventObj a) { if (m_onblurDelegate != null) m_onblurDelegate(a); }
+        public void onfocus(IHTMLEventObj a) { if (m_onfocusDelegate != null) m_onfocusDelegate(a); }
+        public void onscroll(IHTMLEventObj a) { if (m_onscrollDelegate != null) m_onscrollDelegate(a); }
+        public void onpropertychange(IHTMLEventObj a) { if (m_onpropertychangeDelegate != null) m_onpropertychangeDelegate(a); }
+        public void onlosecapture(IHTMLEventObj a) { if (m_onlosecaptureDelegate != null) m_onlosecaptureDelegate(a); }
+        public void ondatasetcomplete(IHTMLEventObj a) { if (m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate(a); }
+        public void ondataavailable(IHTMLEventObj a) { if (m_ondataavailableDelegate != null) m_ondataavailableDelegate(a); }
+        public void ondatasetchanged(IHTMLEventObj a) { if (m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate(a); }
+        public void onrowenter(IHTMLEventObj a) { if (m_onrowenterDelegate != null) m_onrowenterDelegate(a); }
+        public bool onrowexit(IHTMLEventObj a) { return m_onrowexitDelegate != null && m_onrowexitDelegate(a); }
+        public bool onerrorupdate(IHTMLEventObj a) { return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a); }
+        public void onafterupdate(IHTMLEventObj a) { if (m_onafterupdateDelegate != null) m_onafterupdateDelegate(a); }
+        public bool onbeforeupdate(IHTMLEventObj a) { return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a); }
+        public bool ondragstart(IHTMLEventObj a) { return m_ondragstartDelegate != null && m_ondragstartDelegate(a); }
+        public void onfilterchange(IHTMLEventObj a) { if (m_onfilterchangeDelegate != null) m_onfilterchangeDelegate(a); }
+        public bool onselectstart(IHTMLEventObj a) { return m_onselectstartDelegate != null && m_onselectstartDelegate(a); }
+        public void onmouseup(IHTMLEventObj a) { if (m_onmouseupDelegate != null) m_onmouseupDelegate(a); }
+        public void onmousedown(IHTMLEventObj a) { if (m_onmousedownDelegate != null) m_onmousedownDelegate(a); }
+        public void onmousemove(IHTMLEventObj a) { if (m_onmousemoveDelegate != null) m_onmousemoveDelegate(a); }
+        public void onmouseover(IHTMLEventObj a) { if (m_onmouseoverDelegate != null) m_onmouseoverDelegate(a); }
+        public void onmouseout(IHTMLEventObj a) { if (m_onmouseoutDelegate != null) m_onmouseoutDelegate(a); }
+        public void onkeyup(IHTMLEventObj a) { if (m_onkeyupDelegate != null) m_onkeyupDelegate(a); }
+        public void onkeydown(IHTMLEventObj a) { if (m_onkeydownDelegate != null) m_onkeydownDelegate(a); }
+        public bool onkeypress(IHTMLEventObj a) { return m_onkeypressDelegate != null && m_onkeypressDelegate(a); }
+        public bool ondblclick(IHTMLEventObj a) { return m_ondblclickDelegate != null && m_ondblclickDelegate(a); }
+        public bool onclick(IHTMLEventObj a) { return m_onclickDelegate != null && m_onclickDelegate(a); }
+        public bool onhelp(IHTMLEventObj a) { return m_onhelpDelegate != null && m_onhelpDelegate(a); }
+        internal HTMLAreaEvents2_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_onmousewheelDelegate = default;
+            m_onresizeendDelegate = default;
+            m_onresizestartDelegate = default;
+            m_onmoveendDelegate = default;
+            m_onmovestartDelegate = default;
+            m_oncontrolselectDelegate = default;
+            m_onmoveDelegate = default;
+            m_onfocusoutDelegate = default;
+            m_onfocusinDelegate = default;
+            m_onbeforeactivateDelegate = default;
+            m_onbeforedeactivateDelegate = default;
+            m_ondeactivateDelegate = default;
+            m_onactivateDelegate = default;
+            m_onmouseleaveDelegate = default;
+            m_onmouseenterDelegate = default;
+            m_onpageDelegate = default;
+            m_onlayoutcompleteDelegate = default;
+            m_onreadystatechangeDelegate = default;
+            m_oncellchangeDelegate = default;
+            m_onrowsinsertedDelegate = default;
+            m_onrowsdeleteDelegate = default;
+            m_oncontextmenuDelegate = default;
+            m_onpasteDelegate = default;
+            m_onbeforepasteDelegate = default;
+            m_oncopyDelegate = default;
+            m_onbeforecopyDelegate = default;
+            m_oncutDelegate = default;
+            m_onbeforecutDelegate = default;
+            m_ondropDelegate = default;
+            m_ondragleaveDelegate = default;
+            m_ondragoverDelegate = default;
+            m_ondragenterDelegate = default;
+            m_ondragendDelegate = default;
+            m_ondragDelegate = default;
+            m_onresizeDelegate = default;
+            m_onblurDelegate = default;
+            m_onfocusDelegate = default;
+            m_onscrollDelegate = default;
+            m_onpropertychangeDelegate = default;
+            m_onlosecaptureDelegate = default;
+            m_ondatasetcompleteDelegate = default;
+            m_ondataavailableDelegate = default;
+            m_ondatasetchangedDelegate = default;
+            m_onrowenterDelegate = default;
+            m_onrowexitDelegate = default;
+            m_onerrorupdateDelegate = default;
+            m_onafterupdateDelegate = default;
+            m_onbeforeupdateDelegate = default;
+            m_ondragstartDelegate = default;
+            m_onfilterchangeDelegate = default;
+            m_onselectstartDelegate = default;
+            m_onmouseupDelegate = default;
+            m_onmousedownDelegate = default;
+            m_onmousemoveDelegate = default;
+            m_onmouseoverDelegate = default;
+            m_onmouseoutDelegate = default;
+            m_onkeyupDelegate = default;
+            m_onkeydownDelegate = default;
+            m_onkeypressDelegate = default;
+            m_ondblclickDelegate = default;
+            m_onclickDelegate = default;
+            m_onhelpDelegate = default;
+        }
+    }
+}

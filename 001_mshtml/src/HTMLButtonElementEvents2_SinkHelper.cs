@@ -1,0 +1,408 @@
+namespace mshtml {
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public sealed partial class HTMLButtonElementEvents2_SinkHelper : mshtml.HTMLButtonElementEvents2 {
+		public bool onmousewheel(mshtml.IHTMLEventObj a) {
+			if (m_onmousewheelDelegate != null)
+				return m_onmousewheelDelegate(a);
+			return false;
+		}
+
+		public void onresizeend(mshtml.IHTMLEventObj a) {
+			if (m_onresizeendDelegate != null)
+				m_onresizeendDelegate(a);
+		}
+
+		public bool onresizestart(mshtml.IHTMLEventObj a) {
+			if (m_onresizestartDelegate != null)
+				return m_onresizestartDelegate(a);
+			return false;
+		}
+
+		public void onmoveend(mshtml.IHTMLEventObj a) {
+			if (m_onmoveendDelegate != null)
+				m_onmoveendDelegate(a);
+		}
+
+		public bool onmovestart(mshtml.IHTMLEventObj a) {
+			if (m_onmovestartDelegate != null)
+				return m_onmovestartDelegate(a);
+			return false;
+		}
+
+		public bool oncontrolselect(mshtml.IHTMLEventObj a) {
+			if (m_oncontrolselectDelegate != null)
+				return m_oncontrolselectDelegate(a);
+			return false;
+		}
+
+		public void onmove(mshtml.IHTMLEventObj a) {
+			if (m_onmoveDelegate != null)
+				m_onmoveDelegate(a);
+		}
+
+		public void onfocusout(mshtml.IHTMLEventObj a) {
+			if (m_onfocusoutDelegate != null)
+				m_onfocusoutDelegate(a);
+		}
+
+		public void onfocusin(mshtml.IHTMLEventObj a) {
+			if (m_onfocusinDelegate != null)
+				m_onfocusinDelegate(a);
+		}
+
+		public bool onbeforeactivate(mshtml.IHTMLEventObj a) {
+			if (m_onbeforeactivateDelegate != null)
+				return m_onbeforeactivateDelegate(a);
+			return false;
+		}
+
+		public bool onbeforedeactivate(mshtml.IHTMLEventObj a) {
+			if (m_onbeforedeactivateDelegate != null)
+				return m_onbeforedeactivateDelegate(a);
+			return false;
+		}
+
+		public void ondeactivate(mshtml.IHTMLEventObj a) {
+			if (m_ondeactivateDelegate != null)
+				m_ondeactivateDelegate(a);
+		}
+
+		public void onactivate(mshtml.IHTMLEventObj a) {
+			if (m_onactivateDelegate != null)
+				m_onactivateDelegate(a);
+		}
+
+		public void onmouseleave(mshtml.IHTMLEventObj a) {
+			if (m_onmouseleaveDelegate != null)
+				m_onmouseleaveDelegate(a);
+		}
+
+		public void onmouseenter(mshtml.IHTMLEventObj a) {
+			if (m_onmouseenterDelegate != null)
+				m_onmouseenterDelegate(a);
+		}
+
+		public void onpage(mshtml.IHTMLEventObj a) {
+			if (m_onpageDelegate != null)
+				m_onpageDelegate(a);
+		}
+
+		public void onlayoutcomplete(mshtml.IHTMLEventObj a) {
+			if (m_onlayoutcompleteDelegate != null)
+				m_onlayoutcompleteDelegate(a);
+		}
+
+		public void onreadystatechange(mshtml.IHTMLEventObj a) {
+			if (m_onreadystatechangeDelegate != null)
+				m_onreadystatechangeDelegate(a);
+		}
+
+		public void oncellchange(mshtml.IHTMLEventObj a) {
+			if (m_oncellchangeDelegate != null)
+				m_oncellchangeDelegate(a);
+		}
+
+		public void onrowsinserted(mshtml.IHTMLEventObj a) {
+			if (m_onrowsinsertedDelegate != null)
+				m_onrowsinsertedDelegate(a);
+		}
+
+		public void onrowsdelete(mshtml.IHTMLEventObj a) {
+			if (m_onrowsdeleteDelegate != null)
+				m_onrowsdeleteDelegate(a);
+		}
+
+		public bool oncontextmenu(mshtml.IHTMLEventObj a) {
+			if (m_oncontextmenuDelegate != null)
+				return m_oncontextmenuDelegate(a);
+			return false;
+		}
+
+		public bool onpaste(mshtml.IHTMLEventObj a) {
+			if (m_onpasteDelegate != null)
+				return m_onpasteDelegate(a);
+			return false;
+		}
+
+		public bool onbeforepaste(mshtml.IHTMLEventObj a) {
+			if (m_onbeforepasteDelegate != null)
+				return m_onbeforepasteDelegate(a);
+			return false;
+		}
+
+		public bool oncopy(mshtml.IHTMLEventObj a) {
+			if (m_oncopyDelegate != null)
+				return m_oncopyDelegate(a);
+			return false;
+		}
+
+		public bool onbeforecopy(mshtml.IHTMLEventObj a) {
+			if (m_onbeforecopyDelegate != null)
+				return m_onbeforecopyDelegate(a);
+			return false;
+		}
+
+		public bool oncut(mshtml.IHTMLEventObj a) {
+			if (m_oncutDelegate != null)
+				return m_oncutDelegate(a);
+			return false;
+		}
+
+		public bool onbeforecut(mshtml.IHTMLEventObj a) {
+			if (m_onbeforecutDelegate != null)
+				return m_onbeforecutDelegate(a);
+			return false;
+		}
+
+		public bool ondrop(mshtml.IHTMLEventObj a) {
+			if (m_ondropDelegate != null)
+				return m_ondropDelegate(a);
+			return false;
+		}
+
+		public void ondragleave(mshtml.IHTMLEventObj a) {
+			if (m_ondragleaveDelegate != null)
+				m_ondragleaveDelegate(a);
+		}
+
+		public bool ondragover(mshtml.IHTMLEventObj a) {
+			if (m_ondragoverDelegate != null)
+				return m_ondragoverDelegate(a);
+			return false;
+		}
+
+		public bool ondragenter(mshtml.IHTMLEventObj a) {
+			if (m_ondragenterDelegate != null)
+				return m_ondragenterDelegate(a);
+			return false;
+		}
+
+		public void ondragend(mshtml.IHTMLEventObj a) {
+			if (m_ondragendDelegate != null)
+				m_ondragendDelegate(a);
+		}
+
+		public bool ondrag(mshtml.IHTMLEventObj a) {
+			if (m_ondragDelegate != null)
+				return m_ondragDelegate(a);
+			return false;
+		}
+
+		public void onresize(mshtml.IHTMLEventObj a) {
+			if (m_onresizeDelegate != null)
+				m_onresizeDelegate(a);
+		}
+
+		public void onblur(mshtml.IHTMLEventObj a) {
+			if (m_onblurDelegate != null)
+				m_onblurDelegate(a);
+		}
+
+		public void onfocus(mshtml.IHTMLEventObj a) {
+			if (m_onfocusDelegate != null)
+				m_onfocusDelegate(a);
+		}
+
+		public void onscroll(mshtml.IHTMLEventObj a) {
+			if (m_onscrollDelegate != null)
+				m_onscrollDelegate(a);
+		}
+
+		public void onpropertychange(mshtml.IHTMLEventObj a) {
+			if (m_onpropertychangeDelegate != null)
+				m_onpropertychangeDelegate(a);
+		}
+
+		public void onlosecapture(mshtml.IHTMLEventObj a) {
+			if (m_onlosecaptureDelegate != null)
+				m_onlosecaptureDelegate(a);
+		}
+
+		public void ondatasetcomplete(mshtml.IHTMLEventObj a) {
+			if (m_ondatasetcompleteDelegate != null)
+				m_ondatasetcompleteDelegate(a);
+		}
+
+		public void ondataavailable(mshtml.IHTMLEventObj a) {
+			if (m_ondataavailableDelegate != null)
+				m_ondataavailableDelegate(a);
+		}
+
+		public void ondatasetchanged(mshtml.IHTMLEventObj a) {
+			if (m_ondatasetchangedDelegate != null)
+				m_ondatasetchangedDelegate(a);
+		}
+
+		public void onrowenter(mshtml.IHTMLEventObj a) {
+			if (m_onrowenterDelegate != null)
+				m_onrowenterDelegate(a);
+		}
+
+		public bool onrowexit(mshtml.IHTMLEventObj a) {
+			if (m_onrowexitDelegate != null)
+				return m_onrowexitDelegate(a);
+
+			return false;
+		}
+
+		public bool onerrorupdate(mshtml.IHTMLEventObj a) {
+			if (m_onerrorupdateDelegate != null)
+				return m_onerrorupdateDelegate(a);
+
+			return false;
+		}
+
+		public void onafterupdate(mshtml.IHTMLEventObj a) {
+			if (m_onafterupdateDelegate != null)
+				m_onafterupdateDelegate(a);
+		}
+
+		public bool onbeforeupdate(mshtml.IHTMLEventObj a) {
+			if (m_onbeforeupdateDelegate != null)
+				return m_onbeforeupdateDelegate(a);
+			return false;
+		}
+
+		public bool ondragstart(mshtml.IHTMLEventObj a) {
+			if (m_ondragstartDelegate != null)
+				return m_ondragstartDelegate(a);
+			return false;
+		}
+
+		public void onfilterchange(mshtml.IHTMLEventObj a) {
+			if (m_onfilterchangeDelegate != null)
+				m_onfilterchangeDelegate(a);
+		}
+
+		public bool onselectstart(mshtml.IHTMLEventObj a) {
+			if (m_onselectstartDelegate != null)
+				return m_onselectstartDelegate(a);
+			return false;
+		}
+
+		public void onmouseup(mshtml.IHTMLEventObj a) {
+			if (m_onmouseupDelegate != null)
+				m_onmouseupDelegate(a);
+		}
+
+		public void onmousedown(mshtml.IHTMLEventObj a) {
+			if (m_onmousedownDelegate != null)
+				m_onmousedownDelegate(a);
+		}
+
+		public void onmousemove(mshtml.IHTMLEventObj a) {
+			if (m_onmousemoveDelegate != null)
+				m_onmousemoveDelegate(a);
+		}
+
+		public void onmouseover(mshtml.IHTMLEventObj a) {
+			if (m_onmouseoverDelegate != null)
+				m_onmouseoverDelegate(a);
+		}
+
+		public void onmouseout(mshtml.IHTMLEventObj a) {
+			if (m_onmouseoutDelegate != null)
+				m_onmouseoutDelegate(a);
+		}
+
+		public void onkeyup(mshtml.IHTMLEventObj a) {
+			if (m_onkeyupDelegate != null)
+				m_onkeyupDelegate(a);
+		}
+
+		public void onkeydown(mshtml.IHTMLEventObj a) {
+			if (m_onkeydownDelegate != null)
+				m_onkeydownDelegate(a);
+		}
+
+		public bool onkeypress(mshtml.IHTMLEventObj a) {
+			if (m_onkeypressDelegate != null)
+				return m_onkeypressDelegate(a);
+			return false;
+		}
+
+		public bool ondblclick(mshtml.IHTMLEventObj a) {
+			if (m_ondblclickDelegate != null)
+				return m_ondblclickDelegate(a);
+			return false;
+		}
+
+		public bool onclick(mshtml.IHTMLEventObj a) {
+			if (m_onclickDelegate != null)
+				return m_onclickDelegate(a);
+			return false;
+		}
+
+		public bool onhelp(mshtml.IHTMLEventObj a) {
+			if (m_onhelpDelegate != null)
+				return m_onhelpDelegate(a);
+			return false;
+		}
+
+		internal HTMLButtonElementEvents2_SinkHelper() {
+			m_dwCookie = 0;
+			m_onmousewheelDelegate = null;
+			m_onresizeendDelegate = null;
+			m_onresizestartDelegate = null;
+			m_onmoveendDelegate = null;
+			m_onmovestartDelegate = null;
+			m_oncontrolselectDelegate = null;
+			m_onmoveDelegate = null;
+			m_onfocusoutDelegate = null;
+			m_onfocusinDelegate = null;
+			m_onbeforeactivateDelegate = null;
+			m_onbeforedeactivateDelegate = null;
+			m_ondeactivateDelegate = null;
+			m_onactivateDelegate = null;
+			m_onmouseleaveDelegate = null;
+			m_onmouseenterDelegate = null;
+			m_onpageDelegate = null;
+			m_onlayoutcompleteDelegate = null;
+			m_onreadystatechangeDelegate = null;
+			m_oncellchangeDelegate = null;
+			m_onrowsinsertedDelegate = null;
+			m_onrowsdeleteDelegate = null;
+			m_oncontextmenuDelegate = null;
+			m_onpasteDelegate = null;
+			m_onbeforepasteDelegate = null;
+			m_oncopyDelegate = null;
+			m_onbeforecopyDelegate = null;
+			m_oncutDelegate = null;
+			m_onbeforecutDelegate = null;
+			m_ondropDelegate = null;
+			m_ondragleaveDelegate = null;
+			m_ondragoverDelegate = null;
+			m_ondragenterDelegate = null;
+			m_ondragendDelegate = null;
+			m_ondragDelegate = null;
+			m_onresizeDelegate = null;
+			m_onblurDelegate = null;
+			m_onfocusDelegate = null;
+			m_onscrollDelegate = null;
+			m_onpropertychangeDelegate = null;
+			m_onlosecaptureDelegate = null;
+			m_ondatasetcompleteDelegate = null;
+			m_ondataavailableDelegate = null;
+			m_ondatasetchangedDelegate = null;
+			m_onrowenterDelegate = null;
+			m_onrowexitDelegate = null;
+			m_onerrorupdateDelegate = null;
+			m_onafterupdateDelegate = null;
+			m_onbeforeupdateDelegate = null;
+			m_ondragstartDelegate = null;
+			m_onfilterchangeDelegate = null;
+			m_onselectstartDelegate = null;
+			m_onmouseupDelegate = null;
+			m_onmousedownDelegate = null;
+			m_onmousemoveDelegate = null;
+			m_onmouseoverDelegate = null;
+			m_onmouseoutDelegate = null;
+			m_onkeyupDelegate = null;
+			m_onkeydownDelegate = null;
+			m_onkeypressDelegate = null;
+			m_ondblclickDelegate = null;
+			m_onclickDelegate = null;
+			m_onhelpDelegate = null;
+		}
+	}
+}

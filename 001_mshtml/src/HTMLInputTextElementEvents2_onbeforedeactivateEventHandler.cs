@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public delegate bool HTMLInputTextElementEvents2_onbeforedeactivateEventHandler([In][MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+}

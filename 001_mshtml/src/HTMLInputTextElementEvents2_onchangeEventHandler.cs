@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate bool HTMLInputTextElementEvents2_onchangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+}

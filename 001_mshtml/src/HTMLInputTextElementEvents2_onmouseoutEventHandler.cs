@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public delegate void HTMLInputTextElementEvents2_onmouseoutEventHandler([In][MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+}

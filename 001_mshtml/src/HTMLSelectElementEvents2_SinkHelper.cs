@@ -1,0 +1,517 @@
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Microsoft.Win32;
+
+namespace mshtml {
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public sealed partial class HTMLSelectElementEvents2_SinkHelper : HTMLSelectElementEvents2 {
+		public void onchange(IHTMLEventObj a) {
+			if(this.m_onchangeDelegate != null) {
+				this.m_onchangeDelegate(a);
+				return;
+			}
+		}
+
+		public bool onmousewheel(IHTMLEventObj a) {
+			if(this.m_onmousewheelDelegate != null) {
+				return this.m_onmousewheelDelegate(a);
+			}
+			return false;
+		}
+
+		public void onresizeend(IHTMLEventObj a) {
+			if(this.m_onresizeendDelegate != null) {
+				this.m_onresizeendDelegate(a);
+				return;
+			}
+		}
+
+		public bool onresizestart(IHTMLEventObj a) {
+			if(this.m_onresizestartDelegate != null) {
+				return this.m_onresizestartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onmoveend(IHTMLEventObj a) {
+			if(this.m_onmoveendDelegate != null) {
+				this.m_onmoveendDelegate(a);
+				return;
+			}
+		}
+
+		public bool onmovestart(IHTMLEventObj a) {
+			if(this.m_onmovestartDelegate != null) {
+				return this.m_onmovestartDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncontrolselect(IHTMLEventObj a) {
+			if(this.m_oncontrolselectDelegate != null) {
+				return this.m_oncontrolselectDelegate(a);
+			}
+			return false;
+		}
+
+		public void onmove(IHTMLEventObj a) {
+			if(this.m_onmoveDelegate != null) {
+				this.m_onmoveDelegate(a);
+				return;
+			}
+		}
+
+		public void onfocusout(IHTMLEventObj a) {
+			if(this.m_onfocusoutDelegate != null) {
+				this.m_onfocusoutDelegate(a);
+				return;
+			}
+		}
+
+		public void onfocusin(IHTMLEventObj a) {
+			if(this.m_onfocusinDelegate != null) {
+				this.m_onfocusinDelegate(a);
+				return;
+			}
+		}
+
+		public bool onbeforeactivate(IHTMLEventObj a) {
+			if(this.m_onbeforeactivateDelegate != null) {
+				return this.m_onbeforeactivateDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforedeactivate(IHTMLEventObj a) {
+			if(this.m_onbeforedeactivateDelegate != null) {
+				return this.m_onbeforedeactivateDelegate(a);
+			}
+			return false;
+		}
+
+		public void ondeactivate(IHTMLEventObj a) {
+			if(this.m_ondeactivateDelegate != null) {
+				this.m_ondeactivateDelegate(a);
+				return;
+			}
+		}
+
+		public void onactivate(IHTMLEventObj a) {
+			if(this.m_onactivateDelegate != null) {
+				this.m_onactivateDelegate(a);
+				return;
+			}
+		}
+
+		public void onmouseleave(IHTMLEventObj a) {
+			if(this.m_onmouseleaveDelegate != null) {
+				this.m_onmouseleaveDelegate(a);
+				return;
+			}
+		}
+
+		public void onmouseenter(IHTMLEventObj a) {
+			if(this.m_onmouseenterDelegate != null) {
+				this.m_onmouseenterDelegate(a);
+				return;
+			}
+		}
+
+		public void onpage(IHTMLEventObj a) {
+			if(this.m_onpageDelegate != null) {
+				this.m_onpageDelegate(a);
+				return;
+			}
+		}
+
+		public void onlayoutcomplete(IHTMLEventObj a) {
+			if(this.m_onlayoutcompleteDelegate != null) {
+				this.m_onlayoutcompleteDelegate(a);
+				return;
+			}
+		}
+
+		public void onreadystatechange(IHTMLEventObj a) {
+			if(this.m_onreadystatechangeDelegate != null) {
+				this.m_onreadystatechangeDelegate(a);
+				return;
+			}
+		}
+
+		public void oncellchange(IHTMLEventObj a) {
+			if(this.m_oncellchangeDelegate != null) {
+				this.m_oncellchangeDelegate(a);
+				return;
+			}
+		}
+
+		public void onrowsinserted(IHTMLEventObj a) {
+			if(this.m_onrowsinsertedDelegate != null) {
+				this.m_onrowsinsertedDelegate(a);
+				return;
+			}
+		}
+
+		public void onrowsdelete(IHTMLEventObj a) {
+			if(this.m_onrowsdeleteDelegate != null) {
+				this.m_onrowsdeleteDelegate(a);
+				return;
+			}
+		}
+
+		public bool oncontextmenu(IHTMLEventObj a) {
+			if(this.m_oncontextmenuDelegate != null) {
+				return this.m_oncontextmenuDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onpaste(IHTMLEventObj a) {
+			if(this.m_onpasteDelegate != null) {
+				return this.m_onpasteDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforepaste(IHTMLEventObj a) {
+			if(this.m_onbeforepasteDelegate != null) {
+				return this.m_onbeforepasteDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncopy(IHTMLEventObj a) {
+			if(this.m_oncopyDelegate != null) {
+				return this.m_oncopyDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforecopy(IHTMLEventObj a) {
+			if(this.m_onbeforecopyDelegate != null) {
+				return this.m_onbeforecopyDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncut(IHTMLEventObj a) {
+			if(this.m_oncutDelegate != null) {
+				return this.m_oncutDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforecut(IHTMLEventObj a) {
+			if(this.m_onbeforecutDelegate != null) {
+				return this.m_onbeforecutDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondrop(IHTMLEventObj a) {
+			if(this.m_ondropDelegate != null) {
+				return this.m_ondropDelegate(a);
+			}
+			return false;
+		}
+
+		public void ondragleave(IHTMLEventObj a) {
+			if(this.m_ondragleaveDelegate != null) {
+				this.m_ondragleaveDelegate(a);
+				return;
+			}
+		}
+
+		public bool ondragover(IHTMLEventObj a) {
+			if(this.m_ondragoverDelegate != null) {
+				return this.m_ondragoverDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondragenter(IHTMLEventObj a) {
+			if(this.m_ondragenterDelegate != null) {
+				return this.m_ondragenterDelegate(a);
+			}
+			return false;
+		}
+
+		public void ondragend(IHTMLEventObj a) {
+			if(this.m_ondragendDelegate != null) {
+				this.m_ondragendDelegate(a);
+				return;
+			}
+		}
+
+		public bool ondrag(IHTMLEventObj a) {
+			if(this.m_ondragDelegate != null) {
+				return this.m_ondragDelegate(a);
+			}
+			return false;
+		}
+
+		public void onresize(IHTMLEventObj a) {
+			if(this.m_onresizeDelegate != null) {
+				this.m_onresizeDelegate(a);
+				return;
+			}
+		}
+
+		public void onblur(IHTMLEventObj a) {
+			if(this.m_onblurDelegate != null) {
+				this.m_onblurDelegate(a);
+				return;
+			}
+		}
+
+		public void onfocus(IHTMLEventObj a) {
+			if(this.m_onfocusDelegate != null) {
+				this.m_onfocusDelegate(a);
+				return;
+			}
+		}
+
+		public void onscroll(IHTMLEventObj a) {
+			if(this.m_onscrollDelegate != null) {
+				this.m_onscrollDelegate(a);
+				return;
+			}
+		}
+
+		public void onpropertychange(IHTMLEventObj a) {
+			if(this.m_onpropertychangeDelegate != null) {
+				this.m_onpropertychangeDelegate(a);
+				return;
+			}
+		}
+
+		public void onlosecapture(IHTMLEventObj a) {
+			if(this.m_onlosecaptureDelegate != null) {
+				this.m_onlosecaptureDelegate(a);
+				return;
+			}
+		}
+
+		public void ondatasetcomplete(IHTMLEventObj a) {
+			if(this.m_ondatasetcompleteDelegate != null) {
+				this.m_ondatasetcompleteDelegate(a);
+				return;
+			}
+		}
+
+		public void ondataavailable(IHTMLEventObj a) {
+			if(this.m_ondataavailableDelegate != null) {
+				this.m_ondataavailableDelegate(a);
+				return;
+			}
+		}
+
+		public void ondatasetchanged(IHTMLEventObj a) {
+			if(this.m_ondatasetchangedDelegate != null) {
+				this.m_ondatasetchangedDelegate(a);
+				return;
+			}
+		}
+
+		public void onrowenter(IHTMLEventObj a) {
+			if(this.m_onrowenterDelegate != null) {
+				this.m_onrowenterDelegate(a);
+				return;
+			}
+		}
+
+		public bool onrowexit(IHTMLEventObj a) {
+			if(this.m_onrowexitDelegate != null) {
+				return this.m_onrowexitDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onerrorupdate(IHTMLEventObj a) {
+			if(this.m_onerrorupdateDelegate != null) {
+				return this.m_onerrorupdateDelegate(a);
+			}
+			return false;
+		}
+
+		public void onafterupdate(IHTMLEventObj a) {
+			if(this.m_onafterupdateDelegate != null) {
+				this.m_onafterupdateDelegate(a);
+				return;
+			}
+		}
+
+		public bool onbeforeupdate(IHTMLEventObj a) {
+			if(this.m_onbeforeupdateDelegate != null) {
+				return this.m_onbeforeupdateDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondragstart(IHTMLEventObj a) {
+			if(this.m_ondragstartDelegate != null) {
+				return this.m_ondragstartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onfilterchange(IHTMLEventObj a) {
+			if(this.m_onfilterchangeDelegate != null) {
+				this.m_onfilterchangeDelegate(a);
+				return;
+			}
+		}
+
+		public bool onselectstart(IHTMLEventObj a) {
+			if(this.m_onselectstartDelegate != null) {
+				return this.m_onselectstartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onmouseup(IHTMLEventObj a) {
+			if(this.m_onmouseupDelegate != null) {
+				this.m_onmouseupDelegate(a);
+				return;
+			}
+		}
+
+		public void onmousedown(IHTMLEventObj a) {
+			if(this.m_onmousedownDelegate != null) {
+				this.m_onmousedownDelegate(a);
+				return;
+			}
+		}
+
+		public void onmousemove(IHTMLEventObj a) {
+			if(this.m_onmousemoveDelegate != null) {
+				this.m_onmousemoveDelegate(a);
+				return;
+			}
+		}
+
+		public void onmouseover(IHTMLEventObj a) {
+			if(this.m_onmouseoverDelegate != null) {
+				this.m_onmouseoverDelegate(a);
+				return;
+			}
+		}
+
+		public void onmouseout(IHTMLEventObj a) {
+			if(this.m_onmouseoutDelegate != null) {
+				this.m_onmouseoutDelegate(a);
+				return;
+			}
+		}
+
+		public void onkeyup(IHTMLEventObj a) {
+			if(this.m_onkeyupDelegate != null) {
+				this.m_onkeyupDelegate(a);
+				return;
+			}
+		}
+
+		public void onkeydown(IHTMLEventObj a) {
+			if(this.m_onkeydownDelegate != null) {
+				this.m_onkeydownDelegate(a);
+				return;
+			}
+		}
+
+		public bool onkeypress(IHTMLEventObj a) {
+			if(this.m_onkeypressDelegate != null) {
+				return this.m_onkeypressDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondblclick(IHTMLEventObj a) {
+			if(this.m_ondblclickDelegate != null) {
+				return this.m_ondblclickDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onclick(IHTMLEventObj a) {
+			if(this.m_onclickDelegate != null) {
+				return this.m_onclickDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onhelp(IHTMLEventObj a) {
+			if(this.m_onhelpDelegate != null) {
+				return this.m_onhelpDelegate(a);
+			}
+			return false;
+		}
+
+		internal HTMLSelectElementEvents2_SinkHelper() {
+			this.m_dwCookie = 0;
+			this.m_onchangeDelegate = null;
+			this.m_onmousewheelDelegate = null;
+			this.m_onresizeendDelegate = null;
+			this.m_onresizestartDelegate = null;
+			this.m_onmoveendDelegate = null;
+			this.m_onmovestartDelegate = null;
+			this.m_oncontrolselectDelegate = null;
+			this.m_onmoveDelegate = null;
+			this.m_onfocusoutDelegate = null;
+			this.m_onfocusinDelegate = null;
+			this.m_onbeforeactivateDelegate = null;
+			this.m_onbeforedeactivateDelegate = null;
+			this.m_ondeactivateDelegate = null;
+			this.m_onactivateDelegate = null;
+			this.m_onmouseleaveDelegate = null;
+			this.m_onmouseenterDelegate = null;
+			this.m_onpageDelegate = null;
+			this.m_onlayoutcompleteDelegate = null;
+			this.m_onreadystatechangeDelegate = null;
+			this.m_oncellchangeDelegate = null;
+			this.m_onrowsinsertedDelegate = null;
+			this.m_onrowsdeleteDelegate = null;
+			this.m_oncontextmenuDelegate = null;
+			this.m_onpasteDelegate = null;
+			this.m_onbeforepasteDelegate = null;
+			this.m_oncopyDelegate = null;
+			this.m_onbeforecopyDelegate = null;
+			this.m_oncutDelegate = null;
+			this.m_onbeforecutDelegate = null;
+			this.m_ondropDelegate = null;
+			this.m_ondragleaveDelegate = null;
+			this.m_ondragoverDelegate = null;
+			this.m_ondragenterDelegate = null;
+			this.m_ondragendDelegate = null;
+			this.m_ondragDelegate = null;
+			this.m_onresizeDelegate = null;
+			this.m_onblurDelegate = null;
+			this.m_onfocusDelegate = null;
+			this.m_onscrollDelegate = null;
+			this.m_onpropertychangeDelegate = null;
+			this.m_onlosecaptureDelegate = null;
+			this.m_ondatasetcompleteDelegate = null;
+			this.m_ondataavailableDelegate = null;
+			this.m_ondatasetchangedDelegate = null;
+			this.m_onrowenterDelegate = null;
+			this.m_onrowexitDelegate = null;
+			this.m_onerrorupdateDelegate = null;
+			this.m_onafterupdateDelegate = null;
+			this.m_onbeforeupdateDelegate = null;
+			this.m_ondragstartDelegate = null;
+			this.m_onfilterchangeDelegate = null;
+			this.m_onselectstartDelegate = null;
+			this.m_onmouseupDelegate = null;
+			this.m_onmousedownDelegate = null;
+			this.m_onmousemoveDelegate = null;
+			this.m_onmouseoverDelegate = null;
+			this.m_onmouseoutDelegate = null;
+			this.m_onkeyupDelegate = null;
+			this.m_onkeydownDelegate = null;
+			this.m_onkeypressDelegate = null;
+			this.m_ondblclickDelegate = null;
+			this.m_onclickDelegate = null;
+			this.m_onhelpDelegate = null;
+		}
+	}
+}

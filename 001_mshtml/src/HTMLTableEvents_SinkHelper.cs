@@ -1,0 +1,738 @@
+#pragma warning disable CS0108  // prevent warnings about hiding base class members
+#pragma warning disable CS1591  // prevent warnings about missing comments in code
+using mshtml;
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class HTMLTableEvents_SinkHelper
+    {
+        
+        public void onfocusout()
+        {
+            if ((m_onfocusoutDelegate != null))
+            {
+                m_onfocusoutDelegate();
+            }
+        }
+        
+        public void onfocusin()
+        {
+            if ((m_onfocusinDelegate != null))
+            {
+                m_onfocusinDelegate();
+            }
+        }
+        
+        public void ondeactivate()
+        {
+            if ((m_ondeactivateDelegate != null))
+            {
+                m_ondeactivateDelegate();
+            }
+        }
+        
+        public void onactivate()
+        {
+            if ((m_onactivateDelegate != null))
+            {
+                m_onactivateDelegate();
+            }
+        }
+        
+        public bool onmousewheel()
+        {
+            if ((m_onmousewheelDelegate != null))
+            {
+                return m_onmousewheelDelegate();
+            }
+            return false;
+        }
+        
+        public void onmouseleave()
+        {
+            if ((m_onmouseleaveDelegate != null))
+            {
+                m_onmouseleaveDelegate();
+            }
+        }
+        
+        public void onmouseenter()
+        {
+            if ((m_onmouseenterDelegate != null))
+            {
+                m_onmouseenterDelegate();
+            }
+        }
+        
+        public void onresizeend()
+        {
+            if ((m_onresizeendDelegate != null))
+            {
+                m_onresizeendDelegate();
+            }
+        }
+        
+        public bool onresizestart()
+        {
+            if ((m_onresizestartDelegate != null))
+            {
+                return m_onresizestartDelegate();
+            }
+            return false;
+        }
+        
+        public void onmoveend()
+        {
+            if ((m_onmoveendDelegate != null))
+            {
+                m_onmoveendDelegate();
+            }
+        }
+        
+        public bool onmovestart()
+        {
+            if ((m_onmovestartDelegate != null))
+            {
+                return m_onmovestartDelegate();
+            }
+            return false;
+        }
+        
+        public bool oncontrolselect()
+        {
+            if ((m_oncontrolselectDelegate != null))
+            {
+                return m_oncontrolselectDelegate();
+            }
+            return false;
+        }
+        
+        public void onmove()
+        {
+            if ((m_onmoveDelegate != null))
+            {
+                m_onmoveDelegate();
+            }
+        }
+        
+        public bool onbeforeactivate()
+        {
+            if ((m_onbeforeactivateDelegate != null))
+            {
+                return m_onbeforeactivateDelegate();
+            }
+            return false;
+        }
+        
+        public bool onbeforedeactivate()
+        {
+            if ((m_onbeforedeactivateDelegate != null))
+            {
+                return m_onbeforedeactivateDelegate();
+            }
+            return false;
+        }
+        
+        public void onpage()
+        {
+            if ((m_onpageDelegate != null))
+            {
+                m_onpageDelegate();
+            }
+        }
+        
+        public void onlayoutcomplete()
+        {
+            if ((m_onlayoutcompleteDelegate != null))
+            {
+                m_onlayoutcompleteDelegate();
+            }
+        }
+        
+        public void onbeforeeditfocus()
+        {
+            if ((m_onbeforeeditfocusDelegate != null))
+            {
+                m_onbeforeeditfocusDelegate();
+            }
+        }
+        
+        public void onreadystatechange()
+        {
+            if ((m_onreadystatechangeDelegate != null))
+            {
+                m_onreadystatechangeDelegate();
+            }
+        }
+        
+        public void oncellchange()
+        {
+            if ((m_oncellchangeDelegate != null))
+            {
+                m_oncellchangeDelegate();
+            }
+        }
+        
+        public void onrowsinserted()
+        {
+            if ((m_onrowsinsertedDelegate != null))
+            {
+                m_onrowsinsertedDelegate();
+            }
+        }
+        
+        public void onrowsdelete()
+        {
+            if ((m_onrowsdeleteDelegate != null))
+            {
+                m_onrowsdeleteDelegate();
+            }
+        }
+        
+        public bool oncontextmenu()
+        {
+            if ((m_oncontextmenuDelegate != null))
+            {
+                return m_oncontextmenuDelegate();
+            }
+            return false;
+        }
+        
+        public bool onpaste()
+        {
+            if ((m_onpasteDelegate != null))
+            {
+                return m_onpasteDelegate();
+            }
+            return false;
+        }
+        
+        public bool onbeforepaste()
+        {
+            if ((m_onbeforepasteDelegate != null))
+            {
+                return m_onbeforepasteDelegate();
+            }
+            return false;
+        }
+        
+        public bool oncopy()
+        {
+            if ((m_oncopyDelegate != null))
+            {
+                return m_oncopyDelegate();
+            }
+            return false;
+        }
+        
+        public bool onbeforecopy()
+        {
+            if ((m_onbeforecopyDelegate != null))
+            {
+                return m_onbeforecopyDelegate();
+            }
+            return false;
+        }
+        
+        public bool oncut()
+        {
+            if ((m_oncutDelegate != null))
+            {
+                return m_oncutDelegate();
+            }
+            return false;
+        }
+        
+        public bool onbeforecut()
+        {
+            if ((m_onbeforecutDelegate != null))
+            {
+                return m_onbeforecutDelegate();
+            }
+            return false;
+        }
+        
+        public bool ondrop()
+        {
+            if ((m_ondropDelegate != null))
+            {
+                return m_ondropDelegate();
+            }
+            return false;
+        }
+        
+        public void ondragleave()
+        {
+            if ((m_ondragleaveDelegate != null))
+            {
+                m_ondragleaveDelegate();
+            }
+        }
+        
+        public bool ondragover()
+        {
+            if ((m_ondragoverDelegate != null))
+            {
+                return m_ondragoverDelegate();
+            }
+            return false;
+        }
+        
+        public bool ondragenter()
+        {
+            if ((m_ondragenterDelegate != null))
+            {
+                return m_ondragenterDelegate();
+            }
+            return false;
+        }
+        
+        public void ondragend()
+        {
+            if ((m_ondragendDelegate != null))
+            {
+                m_ondragendDelegate();
+            }
+        }
+        
+        public bool ondrag()
+        {
+            if ((m_ondragDelegate != null))
+            {
+                return m_ondragDelegate();
+            }
+            return false;
+        }
+        
+        public void onresize()
+        {
+            if ((m_onresizeDelegate != null))
+            {
+                m_onresizeDelegate();
+            }
+        }
+        
+        public void onblur()
+        {
+            if ((m_onblurDelegate != null))
+            {
+                m_onblurDelegate();
+            }
+        }
+        
+        public void onfocus()
+        {
+            if ((m_onfocusDelegate != null))
+            {
+                m_onfocusDelegate();
+            }
+        }
+        
+        public void onscroll()
+        {
+            if ((m_onscrollDelegate != null))
+            {
+                m_onscrollDelegate();
+            }
+        }
+        
+        public void onpropertychange()
+        {
+            if ((m_onpropertychangeDelegate != null))
+            {
+                m_onpropertychangeDelegate();
+            }
+        }
+        
+        public void onlosecapture()
+        {
+            if ((m_onlosecaptureDelegate != null))
+            {
+                m_onlosecaptureDelegate();
+            }
+        }
+        
+        public void ondatasetcomplete()
+        {
+            if ((m_ondatasetcompleteDelegate != null))
+            {
+                m_ondatasetcompleteDelegate();
+            }
+        }
+        
+        public void ondataavailable()
+        {
+            if ((m_ondataavailableDelegate != null))
+            {
+                m_ondataavailableDelegate();
+            }
+        }
+        
+        public void ondatasetchanged()
+        {
+            if ((m_ondatasetchangedDelegate != null))
+            {
+                m_ondatasetchangedDelegate();
+            }
+        }
+        
+        public void onrowenter()
+        {
+            if ((m_onrowenterDelegate != null))
+            {
+                m_onrowenterDelegate();
+            }
+        }
+        
+        public bool onrowexit()
+        {
+            if ((m_onrowexitDelegate != null))
+            {
+                return m_onrowexitDelegate();
+            }
+            return false;
+        }
+        
+        public bool onerrorupdate()
+        {
+            if ((m_onerrorupdateDelegate != null))
+            {
+                return m_onerrorupdateDelegate();
+            }
+            return false;
+        }
+        
+        public void onafterupdate()
+        {
+            if ((m_onafterupdateDelegate != null))
+            {
+                m_onafterupdateDelegate();
+            }
+        }
+        
+        public bool onbeforeupdate()
+        {
+            if ((m_onbeforeupdateDelegate != null))
+            {
+                return m_onbeforeupdateDelegate();
+            }
+            return false;
+        }
+        
+        public bool ondragstart()
+        {
+            if ((m_ondragstartDelegate != null))
+            {
+                return m_ondragstartDelegate();
+            }
+            return false;
+        }
+        
+        public void onfilterchange()
+        {
+            if ((m_onfilterchangeDelegate != null))
+            {
+                m_onfilterchangeDelegate();
+            }
+        }
+        
+        public bool onselectstart()
+        {
+            if ((m_onselectstartDelegate != null))
+            {
+                return m_onselectstartDelegate();
+            }
+            return false;
+        }
+        
+        public void onmouseup()
+        {
+            if ((m_onmouseupDelegate != null))
+            {
+                m_onmouseupDelegate();
+            }
+        }
+        
+        public void onmousedown()
+        {
+            if ((m_onmousedownDelegate != null))
+            {
+                m_onmousedownDelegate();
+            }
+        }
+        
+        public void onmousemove()
+        {
+            if ((m_onmousemoveDelegate != null))
+            {
+                m_onmousemoveDelegate();
+            }
+        }
+        
+        public void onmouseover()
+        {
+            if ((m_onmouseoverDelegate != null))
+            {
+                m_onmouseoverDelegate();
+            }
+        }
+        
+        public void onmouseout()
+        {
+            if ((m_onmouseoutDelegate != null))
+            {
+                m_onmouseoutDelegate();
+            }
+        }
+        
+        public void onkeyup()
+        {
+            if ((m_onkeyupDelegate != null))
+            {
+                m_onkeyupDelegate();
+            }
+        }
+        
+        public void onkeydown()
+        {
+            if ((m_onkeydownDelegate != null))
+            {
+                m_onkeydownDelegate();
+            }
+        }
+        
+        public bool onkeypress()
+        {
+            if ((m_onkeypressDelegate != null))
+            {
+                return m_onkeypressDelegate();
+            }
+            return false;
+        }
+        
+        public bool ondblclick()
+        {
+            if ((m_ondblclickDelegate != null))
+            {
+                return m_ondblclickDelegate();
+            }
+            return false;
+        }
+        
+        public bool onclick()
+        {
+            if ((m_onclickDelegate != null))
+            {
+                return m_onclickDelegate();
+            }
+            return false;
+        }
+        
+        public bool onhelp()
+        {
+            if ((m_onhelpDelegate != null))
+            {
+                return m_onhelpDelegate();
+            }
+            return false;
+        }
+        
+        internal HTMLTableEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_onfocusoutDelegate = null;
+            m_onfocusinDelegate = null;
+            m_ondeactivateDelegate = null;
+            m_onactivateDelegate = null;
+            m_onmousewheelDelegate = null;
+            m_onmouseleaveDelegate = null;
+            m_onmouseenterDelegate = null;
+            m_onresizeendDelegate = null;
+            m_onresizestartDelegate = null;
+            m_onmoveendDelegate = null;
+            m_onmovestartDelegate = null;
+            m_oncontrolselectDelegate = null;
+            m_onmoveDelegate = null;
+            m_onbeforeactivateDelegate = null;
+            m_onbeforedeactivateDelegate = null;
+            m_onpageDelegate = null;
+            m_onlayoutcompleteDelegate = null;
+            m_onbeforeeditfocusDelegate = null;
+            m_onreadystatechangeDelegate = null;
+            m_oncellchangeDelegate = null;
+            m_onrowsinsertedDelegate = null;
+            m_onrowsdeleteDelegate = null;
+            m_oncontextmenuDelegate = null;
+            m_onpasteDelegate = null;
+            m_onbeforepasteDelegate = null;
+            m_oncopyDelegate = null;
+            m_onbeforecopyDelegate = null;
+            m_oncutDelegate = null;
+            m_onbeforecutDelegate = null;
+            m_ondropDelegate = null;
+            m_ondragleaveDelegate = null;
+            m_ondragoverDelegate = null;
+            m_ondragenterDelegate = null;
+            m_ondragendDelegate = null;
+            m_ondragDelegate = null;
+            m_onresizeDelegate = null;
+            m_onblurDelegate = null;
+            m_onfocusDelegate = null;
+            m_onscrollDelegate = null;
+            m_onpropertychangeDelegate = null;
+            m_onlosecaptureDelegate = null;
+            m_ondatasetcompleteDelegate = null;
+            m_ondataavailableDelegate = null;
+            m_ondatasetchangedDelegate = null;
+            m_onrowenterDelegate = null;
+            m_onrowexitDelegate = null;
+            m_onerrorupdateDelegate = null;
+            m_onafterupdateDelegate = null;
+            m_onbeforeupdateDelegate = null;
+            m_ondragstartDelegate = null;
+            m_onfilterchangeDelegate = null;
+            m_onselectstartDelegate = null;
+            m_onmouseupDelegate = null;
+            m_onmousedownDelegate = null;
+            m_onmousemoveDelegate = null;
+            m_onmouseoverDelegate = null;
+            m_onmouseoutDelegate = null;
+            m_onkeyupDelegate = null;
+            m_onkeydownDelegate = null;
+            m_onkeypressDelegate = null;
+            m_ondblclickDelegate = null;
+            m_onclickDelegate = null;
+            m_onhelpDelegate = null;
+        }
+        
+        internal int m_dwCookie;
+        
+        internal HTMLTableEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        
+        internal HTMLTableEvents_onfocusinEventHandler m_onfocusinDelegate;
+        
+        internal HTMLTableEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        
+        internal HTMLTableEvents_onactivateEventHandler m_onactivateDelegate;
+        
+        internal HTMLTableEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        
+        internal HTMLTableEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        
+        internal HTMLTableEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        
+        internal HTMLTableEvents_onresizeendEventHandler m_onresizeendDelegate;
+        
+        internal HTMLTableEvents_onresizestartEventHandler m_onresizestartDelegate;
+        
+        internal HTMLTableEvents_onmoveendEventHandler m_onmoveendDelegate;
+        
+        internal HTMLTableEvents_onmovestartEventHandler m_onmovestartDelegate;
+        
+        internal HTMLTableEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        
+        internal HTMLTableEvents_onmoveEventHandler m_onmoveDelegate;
+        
+        internal HTMLTableEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        
+        internal HTMLTableEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        
+        internal HTMLTableEvents_onpageEventHandler m_onpageDelegate;
+        
+        internal HTMLTableEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        
+        internal HTMLTableEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        
+        internal HTMLTableEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        
+        internal HTMLTableEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        
+        internal HTMLTableEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        
+        internal HTMLTableEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        
+        internal HTMLTableEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        
+        internal HTMLTableEvents_onpasteEventHandler m_onpasteDelegate;
+        
+        internal HTMLTableEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        
+        internal HTMLTableEvents_oncopyEventHandler m_oncopyDelegate;
+        
+        internal HTMLTableEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        
+        internal HTMLTableEvents_oncutEventHandler m_oncutDelegate;
+        
+        internal HTMLTableEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        
+        internal HTMLTableEvents_ondropEventHandler m_ondropDelegate;
+        
+        internal HTMLTableEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        
+        internal HTMLTableEvents_ondragoverEventHandler m_ondragoverDelegate;
+        
+        internal HTMLTableEvents_ondragenterEventHandler m_ondragenterDelegate;
+        
+        internal HTMLTableEvents_ondragendEventHandler m_ondragendDelegate;
+        
+        internal HTMLTableEvents_ondragEventHandler m_ondragDelegate;
+        
+        internal HTMLTableEvents_onresizeEventHandler m_onresizeDelegate;
+        
+        internal HTMLTableEvents_onblurEventHandler m_onblurDelegate;
+        
+        internal HTMLTableEvents_onfocusEventHandler m_onfocusDelegate;
+        
+        internal HTMLTableEvents_onscrollEventHandler m_onscrollDelegate;
+        
+        internal HTMLTableEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        
+        internal HTMLTableEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        
+        internal HTMLTableEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        
+        internal HTMLTableEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        
+        internal HTMLTableEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        
+        internal HTMLTableEvents_onrowenterEventHandler m_onrowenterDelegate;
+        
+        internal HTMLTableEvents_onrowexitEventHandler m_onrowexitDelegate;
+        
+        internal HTMLTableEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        
+        internal HTMLTableEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        
+        internal HTMLTableEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        
+        internal HTMLTableEvents_ondragstartEventHandler m_ondragstartDelegate;
+        
+        internal HTMLTableEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        
+        internal HTMLTableEvents_onselectstartEventHandler m_onselectstartDelegate;
+        
+        internal HTMLTableEvents_onmouseupEventHandler m_onmouseupDelegate;
+        
+        internal HTMLTableEvents_onmousedownEventHandler m_onmousedownDelegate;
+        
+        internal HTMLTableEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        
+        internal HTMLTableEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        
+        internal HTMLTableEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        
+        internal HTMLTableEvents_onkeyupEventHandler m_onkeyupDelegate;
+        
+        internal HTMLTableEvents_onkeydownEventHandler m_onkeydownDelegate;
+        
+        internal HTMLTableEvents_onkeypressEventHandler m_onkeypressDelegate;
+        
+        internal HTMLTableEvents_ondblclickEventHandler m_ondblclickDelegate;
+        
+        internal HTMLTableEvents_onclickEventHandler m_onclickDelegate;
+        
+        internal HTMLTableEvents_onhelpEventHandler m_onhelpDelegate;
+    }
+}

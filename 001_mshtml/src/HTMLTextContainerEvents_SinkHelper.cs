@@ -1,0 +1,491 @@
+namespace mshtml {
+
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed partial class HTMLTextContainerEvents_SinkHelper : mshtml.HTMLTextContainerEvents {
+
+        public void onselect() {
+            if ((this.m_onselectDelegate != null)) {
+                this.m_onselectDelegate();
+            }
+        }
+
+        public void onchange() {
+            if ((this.m_onchangeDelegate != null)) {
+                this.m_onchangeDelegate();
+            }
+        }
+
+        public void onfocusout() {
+            if ((this.m_onfocusoutDelegate != null)) {
+                this.m_onfocusoutDelegate();
+            }
+        }
+
+        public void onfocusin() {
+            if ((this.m_onfocusinDelegate != null)) {
+                this.m_onfocusinDelegate();
+            }
+        }
+
+        public void ondeactivate() {
+            if ((this.m_ondeactivateDelegate != null)) {
+                this.m_ondeactivateDelegate();
+            }
+        }
+
+        public void onactivate() {
+            if ((this.m_onactivateDelegate != null)) {
+                this.m_onactivateDelegate();
+            }
+        }
+
+        public bool onmousewheel() {
+            if ((this.m_onmousewheelDelegate != null)) {
+                return this.m_onmousewheelDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onmouseleave() {
+            if ((this.m_onmouseleaveDelegate != null)) {
+                this.m_onmouseleaveDelegate();
+            }
+        }
+
+        public void onmouseenter() {
+            if ((this.m_onmouseenterDelegate != null)) {
+                this.m_onmouseenterDelegate();
+            }
+        }
+
+        public void onresizeend() {
+            if ((this.m_onresizeendDelegate != null)) {
+                this.m_onresizeendDelegate();
+            }
+        }
+
+        public bool onresizestart() {
+            if ((this.m_onresizestartDelegate != null)) {
+                return this.m_onresizestartDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onmoveend() {
+            if ((this.m_onmoveendDelegate != null)) {
+                this.m_onmoveendDelegate();
+            }
+        }
+
+        public bool onmovestart() {
+            if ((this.m_onmovestartDelegate != null)) {
+                return this.m_onmovestartDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool oncontrolselect() {
+            if ((this.m_oncontrolselectDelegate != null)) {
+                return this.m_oncontrolselectDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onmove() {
+            if ((this.m_onmoveDelegate != null)) {
+                this.m_onmoveDelegate();
+            }
+        }
+
+        public bool onbeforeactivate() {
+            if ((this.m_onbeforeactivateDelegate != null)) {
+                return this.m_onbeforeactivateDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onbeforedeactivate() {
+            if ((this.m_onbeforedeactivateDelegate != null)) {
+                return this.m_onbeforedeactivateDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onpage() {
+            if ((this.m_onpageDelegate != null)) {
+                this.m_onpageDelegate();
+            }
+        }
+
+        public void onlayoutcomplete() {
+            if ((this.m_onlayoutcompleteDelegate != null)) {
+                this.m_onlayoutcompleteDelegate();
+            }
+        }
+
+        public void onbeforeeditfocus() {
+            if ((this.m_onbeforeeditfocusDelegate != null)) {
+                this.m_onbeforeeditfocusDelegate();
+            }
+        }
+
+        public void onreadystatechange() {
+            if ((this.m_onreadystatechangeDelegate != null)) {
+                this.m_onreadystatechangeDelegate();
+            }
+        }
+
+        public void oncellchange() {
+            if ((this.m_oncellchangeDelegate != null)) {
+                this.m_oncellchangeDelegate();
+            }
+        }
+
+        public void onrowsinserted() {
+            if ((this.m_onrowsinsertedDelegate != null)) {
+                this.m_onrowsinsertedDelegate();
+            }
+        }
+
+        public void onrowsdelete() {
+            if ((this.m_onrowsdeleteDelegate != null)) {
+                this.m_onrowsdeleteDelegate();
+            }
+        }
+
+        public bool oncontextmenu() {
+            if ((this.m_oncontextmenuDelegate != null)) {
+                return this.m_oncontextmenuDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onpaste() {
+            if ((this.m_onpasteDelegate != null)) {
+                return this.m_onpasteDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onbeforepaste() {
+            if ((this.m_onbeforepasteDelegate != null)) {
+                return this.m_onbeforepasteDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool oncopy() {
+            if ((this.m_oncopyDelegate != null)) {
+                return this.m_oncopyDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onbeforecopy() {
+            if ((this.m_onbeforecopyDelegate != null)) {
+                return this.m_onbeforecopyDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool oncut() {
+            if ((this.m_oncutDelegate != null)) {
+                return this.m_oncutDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onbeforecut() {
+            if ((this.m_onbeforecutDelegate != null)) {
+                return this.m_onbeforecutDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool ondrop() {
+            if ((this.m_ondropDelegate != null)) {
+                return this.m_ondropDelegate();
+            }
+            return default(bool);
+        }
+
+        public void ondragleave() {
+            if ((this.m_ondragleaveDelegate != null)) {
+                this.m_ondragleaveDelegate();
+            }
+        }
+
+        public bool ondragover() {
+            if ((this.m_ondragoverDelegate != null)) {
+                return this.m_ondragoverDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool ondragenter() {
+            if ((this.m_ondragenterDelegate != null)) {
+                return this.m_ondragenterDelegate();
+            }
+            return default(bool);
+        }
+
+        public void ondragend() {
+            if ((this.m_ondragendDelegate != null)) {
+                this.m_ondragendDelegate();
+            }
+        }
+
+        public bool ondrag() {
+            if ((this.m_ondragDelegate != null)) {
+                return this.m_ondragDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onresize() {
+            if ((this.m_onresizeDelegate != null)) {
+                this.m_onresizeDelegate();
+            }
+        }
+
+        public void onblur() {
+            if ((this.m_onblurDelegate != null)) {
+                this.m_onblurDelegate();
+            }
+        }
+
+        public void onfocus() {
+            if ((this.m_onfocusDelegate != null)) {
+                this.m_onfocusDelegate();
+            }
+        }
+
+        public void onscroll() {
+            if ((this.m_onscrollDelegate != null)) {
+                this.m_onscrollDelegate();
+            }
+        }
+
+        public void onpropertychange() {
+            if ((this.m_onpropertychangeDelegate != null)) {
+                this.m_onpropertychangeDelegate();
+            }
+        }
+
+        public void onlosecapture() {
+            if ((this.m_onlosecaptureDelegate != null)) {
+                this.m_onlosecaptureDelegate();
+            }
+        }
+
+        public void ondatasetcomplete() {
+            if ((this.m_ondatasetcompleteDelegate != null)) {
+                this.m_ondatasetcompleteDelegate();
+            }
+        }
+
+        public void ondataavailable() {
+            if ((this.m_ondataavailableDelegate != null)) {
+                this.m_ondataavailableDelegate();
+            }
+        }
+
+        public void ondatasetchanged() {
+            if ((this.m_ondatasetchangedDelegate != null)) {
+                this.m_ondatasetchangedDelegate();
+            }
+        }
+
+        public void onrowenter() {
+            if ((this.m_onrowenterDelegate != null)) {
+                this.m_onrowenterDelegate();
+            }
+        }
+
+        public bool onrowexit() {
+            if ((this.m_onrowexitDelegate != null)) {
+                return this.m_onrowexitDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onerrorupdate() {
+            if ((this.m_onerrorupdateDelegate != null)) {
+                return this.m_onerrorupdateDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onafterupdate() {
+            if ((this.m_onafterupdateDelegate != null)) {
+                this.m_onafterupdateDelegate();
+            }
+        }
+
+        public bool onbeforeupdate() {
+            if ((this.m_onbeforeupdateDelegate != null)) {
+                return this.m_onbeforeupdateDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool ondragstart() {
+            if ((this.m_ondragstartDelegate != null)) {
+                return this.m_ondragstartDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onfilterchange() {
+            if ((this.m_onfilterchangeDelegate != null)) {
+                this.m_onfilterchangeDelegate();
+            }
+        }
+
+        public bool onselectstart() {
+            if ((this.m_onselectstartDelegate != null)) {
+                return this.m_onselectstartDelegate();
+            }
+            return default(bool);
+        }
+
+        public void onmouseup() {
+            if ((this.m_onmouseupDelegate != null)) {
+                this.m_onmouseupDelegate();
+            }
+        }
+
+        public void onmousedown() {
+            if ((this.m_onmousedownDelegate != null)) {
+                this.m_onmousedownDelegate();
+            }
+        }
+
+        public void onmousemove() {
+            if ((this.m_onmousemoveDelegate != null)) {
+                this.m_onmousemoveDelegate();
+            }
+        }
+
+        public void onmouseover() {
+            if ((this.m_onmouseoverDelegate != null)) {
+                this.m_onmouseoverDelegate();
+            }
+        }
+
+        public void onmouseout() {
+            if ((this.m_onmouseoutDelegate != null)) {
+                this.m_onmouseoutDelegate();
+            }
+        }
+
+        public void onkeyup() {
+            if ((this.m_onkeyupDelegate != null)) {
+                this.m_onkeyupDelegate();
+            }
+        }
+
+        public void onkeydown() {
+            if ((this.m_onkeydownDelegate != null)) {
+                this.m_onkeydownDelegate();
+            }
+        }
+
+        public bool onkeypress() {
+            if ((this.m_onkeypressDelegate != null)) {
+                return this.m_onkeypressDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool ondblclick() {
+            if ((this.m_ondblclickDelegate != null)) {
+                return this.m_ondblclickDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onclick() {
+            if ((this.m_onclickDelegate != null)) {
+                return this.m_onclickDelegate();
+            }
+            return default(bool);
+        }
+
+        public bool onhelp() {
+            if ((this.m_onhelpDelegate != null)) {
+                return this.m_onhelpDelegate();
+            }
+            return default(bool);
+        }
+
+        internal HTMLTextContainerEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_onselectDelegate = null;
+            this.m_onchangeDelegate = null;
+            this.m_onfocusoutDelegate = null;
+            this.m_onfocusinDelegate = null;
+            this.m_ondeactivateDelegate = null;
+            this.m_onactivateDelegate = null;
+            this.m_onmousewheelDelegate = null;
+            this.m_onmouseleaveDelegate = null;
+            this.m_onmouseenterDelegate = null;
+            this.m_onresizeendDelegate = null;
+            this.m_onresizestartDelegate = null;
+            this.m_onmoveendDelegate = null;
+            this.m_onmovestartDelegate = null;
+            this.m_oncontrolselectDelegate = null;
+            this.m_onmoveDelegate = null;
+            this.m_onbeforeactivateDelegate = null;
+            this.m_onbeforedeactivateDelegate = null;
+            this.m_onpageDelegate = null;
+            this.m_onlayoutcompleteDelegate = null;
+            this.m_onbeforeeditfocusDelegate = null;
+            this.m_onreadystatechangeDelegate = null;
+            this.m_oncellchangeDelegate = null;
+            this.m_onrowsinsertedDelegate = null;
+            this.m_onrowsdeleteDelegate = null;
+            this.m_oncontextmenuDelegate = null;
+            this.m_onpasteDelegate = null;
+            this.m_onbeforepasteDelegate = null;
+            this.m_oncopyDelegate = null;
+            this.m_onbeforecopyDelegate = null;
+            this.m_oncutDelegate = null;
+            this.m_onbeforecutDelegate = null;
+            this.m_ondropDelegate = null;
+            this.m_ondragleaveDelegate = null;
+            this.m_ondragoverDelegate = null;
+            this.m_ondragenterDelegate = null;
+            this.m_ondragendDelegate = null;
+            this.m_ondragDelegate = null;
+            this.m_onresizeDelegate = null;
+            this.m_onblurDelegate = null;
+            this.m_onfocusDelegate = null;
+            this.m_onscrollDelegate = null;
+            this.m_onpropertychangeDelegate = null;
+            this.m_onlosecaptureDelegate = null;
+            this.m_ondatasetcompleteDelegate = null;
+            this.m_ondataavailableDelegate = null;
+            this.m_ondatasetchangedDelegate = null;
+            this.m_onrowenterDelegate = null;
+            this.m_onrowexitDelegate = null;
+            this.m_onerrorupdateDelegate = null;
+            this.m_onafterupdateDelegate = null;
+            this.m_onbeforeupdateDelegate = null;
+            this.m_ondragstartDelegate = null;
+            this.m_onfilterchangeDelegate = null;
+            this.m_onselectstartDelegate = null;
+            this.m_onmouseupDelegate = null;
+            this.m_onmousedownDelegate = null;
+            this.m_onmousemoveDelegate = null;
+            this.m_onmouseoverDelegate = null;
+            this.m_onmouseoutDelegate = null;
+            this.m_onkeyupDelegate = null;
+            this.m_onkeydownDelegate = null;
+            this.m_onkeypressDelegate = null;
+            this.m_ondblclickDelegate = null;
+            this.m_onclickDelegate = null;
+            this.m_onhelpDelegate = null;
+        }
+    }
+}
