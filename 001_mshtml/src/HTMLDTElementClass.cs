@@ -1630,6 +1630,7 @@ namespace mshtml
             set;
         }
         
+#if EXTERN_EVENTS
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             add;
@@ -2063,5 +2064,6 @@ namespace mshtml
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             remove;
         }
+#endif
     }
 }

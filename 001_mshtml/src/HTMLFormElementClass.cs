@@ -2979,6 +2979,7 @@ namespace mshtml
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		extern void IHTMLSubmitData.appendItemSeparator();
 		
+#if EXTERN_EVENTS
 		/// <summary>
 		/// Adding a delegate subscribes it through the HTMLFormElementEvents2 source interface
 		/// named in ComSourceInterfaces, so the engine calls back into .NET when the event occurs;
@@ -3692,6 +3693,7 @@ namespace mshtml
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			remove;
 		}
+#endif
         
     }
 }

@@ -1665,6 +1665,7 @@ namespace mshtml {
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern object IHTMLGenericElement.namedRecordset([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string dataMember, [InAttribute()] [OptionalAttribute()] [MarshalAs(UnmanagedType.Struct)] ref object hierarchy);
         
+#if EXTERN_EVENTS
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             add;
@@ -2098,5 +2099,6 @@ namespace mshtml {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             remove;
         }
+#endif
     }
 }

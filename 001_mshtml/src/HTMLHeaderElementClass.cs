@@ -749,6 +749,7 @@ namespace mshtml
         /// </summary>
         extern string IHTMLHeaderElement.align { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
+#if EXTERN_EVENTS
         // Events
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
         /// <summary>
@@ -870,5 +871,6 @@ namespace mshtml
         /// subscribed only through an HTMLElementEvents2_Event reference.
         /// </summary>
         extern event HTMLElementEvents2_onmousewheelEventHandler HTMLElementEvents2_Event.onmousewheel { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+#endif
     }
 }

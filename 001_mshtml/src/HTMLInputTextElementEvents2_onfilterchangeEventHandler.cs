@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace mshtml
 {
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void HTMLInputTextElementEvents2_onfilterchangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
 }

@@ -3,6 +3,6 @@ using System.Runtime.InteropServices;
 namespace mshtml
 {
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool HTMLInputTextElementEvents2_onmousewheelEventHandler([In][MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
 }

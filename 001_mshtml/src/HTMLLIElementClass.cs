@@ -1322,6 +1322,7 @@ namespace mshtml
             [param: In]
             set;
         }
+#if EXTERN_EVENTS
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1756,5 +1757,6 @@ namespace mshtml
             [MethodImpl(MethodImplOptions.InternalCall)]
             remove;
         }
+#endif
     }
 }

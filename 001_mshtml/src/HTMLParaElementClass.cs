@@ -342,6 +342,7 @@ namespace mshtml
         extern object IHTMLDOMNode2.ownerDocument { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         extern string IHTMLBlockElement.clear { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 20)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string IHTMLParaElement.align { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+#if EXTERN_EVENTS
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp
         {
             [MethodImpl(MethodImplOptions.InternalCall)] add;
@@ -713,5 +714,6 @@ namespace mshtml
             [MethodImpl(MethodImplOptions.InternalCall)] add;
             [MethodImpl(MethodImplOptions.InternalCall)] remove;
         }
+#endif
     }
 }

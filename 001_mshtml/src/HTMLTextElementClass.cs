@@ -1778,6 +1778,7 @@ public class HTMLTextElementClass : DispHTMLTextElement, HTMLTextElement, HTMLEl
         get;
     }
 
+#if EXTERN_EVENTS
     extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -2273,4 +2274,5 @@ public class HTMLTextElementClass : DispHTMLTextElement, HTMLTextElement, HTMLEl
         [MethodImpl(MethodImplOptions.InternalCall)]
         remove;
     }
+#endif
 }

@@ -1886,6 +1886,7 @@ namespace mshtml
 
         #region HTMLElementEvents2_Event Members
 
+#if EXTERN_EVENTS
         extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -2381,6 +2382,7 @@ namespace mshtml
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             remove;
         }
+#endif
 
         #endregion
     }

@@ -1,0 +1,73 @@
+/*
+ * The fields of HTMLElementEvents_SinkHelper: the connection cookie and one delegate for each event
+ * that its sink methods forward. The event provider that connects the sink sets them.
+ */
+namespace mshtml {
+	public sealed partial class HTMLElementEvents_SinkHelper
+	{
+		internal int m_dwCookie;
+		internal System.Action m_onactivateDelegate;
+		internal System.Action m_onafterupdateDelegate;
+		internal System.Func<bool> m_onbeforeactivateDelegate;
+		internal System.Func<bool> m_onbeforecopyDelegate;
+		internal System.Func<bool> m_onbeforecutDelegate;
+		internal System.Func<bool> m_onbeforedeactivateDelegate;
+		internal HTMLElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+		internal HTMLElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLElementEvents_onblurEventHandler m_onblurDelegate;
+		internal HTMLElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLElementEvents_onclickEventHandler m_onclickDelegate;
+		internal HTMLElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLElementEvents_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLElementEvents_oncutEventHandler m_oncutDelegate;
+		internal HTMLElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLElementEvents_ondragEventHandler m_ondragDelegate;
+		internal HTMLElementEvents_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLElementEvents_ondropEventHandler m_ondropDelegate;
+		internal HTMLElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLElementEvents_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLElementEvents_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLElementEvents_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLElementEvents_onpageEventHandler m_onpageDelegate;
+		internal HTMLElementEvents_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLElementEvents_onresizeEventHandler m_onresizeDelegate;
+		internal HTMLElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLElementEvents_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+	}
+}
