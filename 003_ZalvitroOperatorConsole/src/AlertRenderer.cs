@@ -51,9 +51,9 @@ namespace Zalvitro.OperatorConsole
                             case AlertCondition.UserAlert: cond = "Visitor on Page"; break;
                             case AlertCondition.SearchEngine:
                                 {
-                                    if (((Action)args.AlertAction.Actions[cnt]).CategoryData.Equals(CampaignType.GooglePage.ToString()))
+                                    if (((Action)args.AlertAction.Actions[cnt]).CategoryData.Equals(CampaignType.GooglePageAd.ToString()))
                                         cond = " Visitor from AdWord Campaign(Source:Google Page)";
-                                    else if (((Action)args.AlertAction.Actions[cnt]).CategoryData.Equals(CampaignType.GoogleContent.ToString()))
+                                    else if (((Action)args.AlertAction.Actions[cnt]).CategoryData.Equals(CampaignType.GoogleContentAd.ToString()))
                                         cond = " Visitor from AdWord Campaign(Source:Google Content)";
                                     break;
                                 }

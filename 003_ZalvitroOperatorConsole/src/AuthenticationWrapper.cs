@@ -13,6 +13,7 @@ namespace Zalvitro.OperatorConsole
         {
             authManager = new AuthenticationManager();
             authManager.OnLoginComplete += new LoginCompleteRequestHandler(authManager_OnLoginComplete);
+            authManager.LogoutComplete += new LogoutCompleteRequestHandler(login);
         }
         
         public void Authenticate(string uid, string pwd)
@@ -27,19 +28,6 @@ namespace Zalvitro.OperatorConsole
             try
             {               
                 authManager.Authenticate();
-            }
-            catch (LoginException ex)
-            {
-                DialogResult res = MessageBox.Show("You are already logged in from another location (IP:" + OperatorInfo.Instance.loggedIP + ")", "Already Logged-in", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
-                if (res == DialogResult.Yes)
-                {
-                    Application.DoEvents();
-                    logout();
-                    Application.DoEvents();
-                    login();
-                }
-                else
-                    throw ex;
             }
             catch (AuthenticationException aex) { throw aex; }
             catch (ConfigurationException cex) { throw cex; }
@@ -57,7 +45,19 @@ namespace Zalvitro.OperatorConsole
 
         void authManager_OnLoginComplete()
         {
-          
+            if (OperatorInfo.Instance.OperatorState == OperatorSessionValidTristate.AlreadyLoggedIn)
+            {
+                DialogResult res = MessageBox.Show("You are already logged in from another location (IP:" + OperatorInfo.Instance.loggedIP + ")", "Already Logged-in", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                if (res == DialogResult.Yes)
+                {
+                    // LogoutComplete then runs login() again
+                    logout();
+                    return;
+                }
+            }
+            OnLoginComplete();
         }
+
+        public event LoginCompleteRequestHandler OnLoginComplete;
     }
 }

@@ -1416,13 +1416,13 @@ namespace Zalvitro.OperatorConsole
 			this.loginMsg.Width = 200;
 			this.sndPlayer = new WavSound();
 			// Derives the sounds folder from the executable path: "C:\App\Console.exe" is cut
-			// after its last backslash to "C:\App\" and becomes "C:\App\sounds\".
+			// after its last directory separator to "C:\App\" and becomes "C:\App\sounds\".
 			string snd = Application.ExecutablePath;
 			// remove exe name
-			int level = snd.LastIndexOf("\\");
+			int level = snd.LastIndexOf(Path.DirectorySeparatorChar);
 			snd = snd.Substring(0,level+1);
 			// append the sound file
-			snd = snd + "sounds\\";
+			snd = snd + "sounds" + Path.DirectorySeparatorChar;
 			this.sndPath = snd;
 
 			//Start the update timer
@@ -2397,7 +2397,7 @@ namespace Zalvitro.OperatorConsole
 				tN.TimeToShow = 1000;
 				tN.TimeToStay = 6000;
 				tN.TimeToHide = 1000;
-				tN.Show();
+				this.BeginInvoke(new MethodInvoker(tN.Show));
 			}
 		}
 
@@ -2417,7 +2417,7 @@ namespace Zalvitro.OperatorConsole
 				tN.TimeToShow = 1000;
 				tN.TimeToStay = 6000;
 				tN.TimeToHide = 1000;
-				tN.Show();
+				this.BeginInvoke(new MethodInvoker(tN.Show));
 			}
 		}
 
@@ -2433,7 +2433,7 @@ namespace Zalvitro.OperatorConsole
 				this.sentNotifierList.Add(vInfo.ChatSessionID);
 				TaskbarNotifierManager tN = new TaskbarNotifierManager("Chat Request",vInfo.Name+"\n"+vInfo.CityRegion+","+vInfo.CountryCode,1000,5000,1000,NotifierType.Chat,vInfo.Name);
 				tN.NotifierOnClick+= new NotifierClickEventHandler(notifier_OnClick);
-				tN.Show();
+				this.BeginInvoke(new MethodInvoker(tN.Show));
 			}
 		}
 

@@ -154,8 +154,14 @@ namespace Zalvitro.OperatorConsole
             StreamReader reader3 = new StreamReader(closebuttonStream);
         }
 
+        /// <summary>
+        /// Must run on the UI thread, which then runs the pop-up's timers and click.
+        /// </summary>
         public void Show()
         {
+            notifier = new TaskbarNotifier();
+            notifier.ContentClick += new EventHandler(notifier_OnClick);
+            notifier.Show(title, content, timeToShow, timeToStay, timeToHide);
         }
 
         /// <summary>

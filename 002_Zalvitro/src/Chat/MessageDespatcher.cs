@@ -13,6 +13,7 @@ using System.Net;
 using Zalvitro.Common;
 using Zalvitro.Common.ISEngineSecureProxy;
 using Zalvitro.RealTimeActivity;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.Chat
 {

@@ -3,6 +3,7 @@ using Zalvitro.Common;
 using Zalvitro.Common.ISEngineSecureProxy;
 using Zalvitro.RealTimeActivity;
 using System.Data;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.Chat
 {

@@ -4,6 +4,7 @@ using RTSD = Zalvitro.RealTimeActivity;
 using Zalvitro.Common.ISEngineProxy;
 using Zalvitro.Common;
 using System.Threading;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.Chat
 {

@@ -2,6 +2,7 @@ using System;
 using Zalvitro.RealTimeActivity;
 using Zalvitro.Common;
 using Zalvitro.Common.ISEngineSecureProxy;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 namespace Zalvitro.Chat
 {
 	/// <summary>

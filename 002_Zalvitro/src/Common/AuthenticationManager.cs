@@ -9,10 +9,12 @@ using System.Windows.Forms;
 
 namespace Zalvitro.Common
 {
+#if DUPLICATE_DECLARATIONS
     public delegate void LogoutCompleteRequestHandler();
     public delegate void AwayModeCompleteRequestHandler();
     public delegate void OnlineModeCompleteRequestHandler();
     public delegate void LoginCompleteRequestHandler();
+#endif
     public class AuthenticationManager
     {
 		private OnDemandRequestDespatcher authRequestDespatcher;
@@ -187,7 +189,7 @@ namespace Zalvitro.Common
                 return;
             }
 
-            if (oInstance.LicenseType == LicenseType.INVALID)
+            if (oInstance.LicenseType == LicenseType.NON_EXISTING)
             {
                 MessageBox.Show("Invalid license type. \nPlease visit www.vendor-site.example to obtain a license.\n If you already have a valid license please contact our technical support.", "Invalid License Type", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 oInstance.OperatorState = OperatorSessionValidTristate.Invalid;

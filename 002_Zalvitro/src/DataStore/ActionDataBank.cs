@@ -15,6 +15,7 @@ namespace Zalvitro.DataStore{
 		private AlertEvents actionEvent;
 		private string categoryData;
 		private string message;
+		private string keywords;
 		private string visitorStatus;
 
 		private string currentURL;
@@ -118,6 +119,14 @@ namespace Zalvitro.DataStore{
 			set
 			{
 				this.message = value;
+			}
+		}
+
+		public string Keywords
+		{
+			get
+			{
+				return this.keywords;
 			}
 		}
 

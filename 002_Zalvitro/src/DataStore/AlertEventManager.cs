@@ -5,7 +5,9 @@ namespace Zalvitro.DataStore
 	
 
 
+#if DUPLICATE_DECLARATIONS
 	public delegate void AlertAvailable(AlertEventArgs evtArgs);
+#endif
 	public class AlertEventManager
 	{
         private static AlertEventManager instance = null;

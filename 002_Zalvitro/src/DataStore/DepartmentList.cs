@@ -3,6 +3,7 @@ using System.Collections;
 using Zalvitro.Common.ISEngineProxy;
 using Zalvitro.Common;
 using Zalvitro.RealTimeActivity;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.DataStore
 {

@@ -44,11 +44,11 @@ namespace Zalvitro.RealTimeActivity
     }
     private void initMembers()
     {
-      requestDespatcher = new Zalvitro.Common.AutonomusRequestDespatcher(3000, true, new Zalvitro.Common.RequestMethod(workerMethod), "ActiveVisitorsArray");
+      requestDespatcher = new AutonomusRequestDespatcher(3000, true, new RequestMethod(workerMethod), "ActiveVisitorsArray");
       initBoundDS();
       opInterfaces = new Zalvitro.Common.ISEngineProxy.OperatorInterfaces();
-      Zalvitro.Common.RequestDespatcherEventArguments picky = new Zalvitro.Common.RequestDespatcherEventArguments("ActiveSessions");
-      requestDespatcher.RequestComplete+=new Zalvitro.Common.RequestCompleteEventHandler(onFetchComplete);
+      RequestDespatcherEventArguments picky = new RequestDespatcherEventArguments("ActiveSessions");
+      requestDespatcher.RequestComplete+=new RequestCompleteEventHandler(onFetchComplete);
     }
     public override void fetch()
     {
@@ -108,7 +108,7 @@ namespace Zalvitro.RealTimeActivity
         Common.ConnectionMonitor.logFailedAttempt("monitor");
       }
     }
-    public override void onFetchComplete(object Sender, Zalvitro.Common.RequestDespatcherEventArguments args)
+    public override void onFetchComplete(object Sender, RequestDespatcherEventArguments args)
     {
       bool found = false;
       if ((rtDS == null) || (rtDS.Tables.Count == 0))
@@ -142,6 +142,11 @@ namespace Zalvitro.RealTimeActivity
           // Update session to bound grid
           UpdateSession(rtDS.Tables[0].Rows[i], i);
         }
+        DataRow dr = rtDS.Tables[0].Rows[i];
+        Zalvitro.DataStore.AlertEventManager.Instance.RaiseAlerts(Zalvitro.DataStore.AlertEvents.VisitorEntersSite, int.Parse(dr["visitorUID"].ToString()),
+          DateTime.Parse(dr["sessionStartDate"].ToString()), int.Parse(dr["sessionID"].ToString()), int.Parse(dr["profileID"].ToString()),
+          dr["currentURL"].ToString(), dr["referrerURL"].ToString(), dr["name"].ToString().Length > 0 ? dr["name"].ToString() : dr["ipAddress"].ToString(),
+          dr["visitorState"].ToString(), dr["visitorCountry"].ToString());
       }
       for (i = 0; i < boundDS.Tables[0].Rows.Count; i++)
       {

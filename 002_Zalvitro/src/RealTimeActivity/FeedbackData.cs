@@ -50,10 +50,17 @@ namespace Zalvitro.RealTimeActivity
         // UI calling thread
         public override void onFetchComplete(object Sender, RequestDespatcherEventArguments args)
         {
+            if (feedbackInfo == null)
+                return;
             for (int i = 0; i < feedbackInfo.Length; i++)
             {
                 SelectedVisitor.Instance.feedbakInfo.ResponseCollections.Add(feedbackInfo[i].question, feedbackInfo[i].answer);
             }
+            SelectedVisitor.Instance.feedbakInfo.visitorUID = visitorUID;
+            SelectedVisitor.Instance.feedbakInfo.sessionID = sessionID;
+            SelectedVisitor.Instance.feedbakInfo.sessionStartDate = sessionStartDate;
+            SelectedVisitor.Instance.feedbakInfo.IsEmpty = false;
+            SelectedVisitor.Instance.commitUpdate(StoreObject.FeedbackInfoObject);
         }
         // UI calling thread
         public void onDataUpdateComplete(DataStoreUpdateEventArgs arg)
@@ -69,7 +76,7 @@ namespace Zalvitro.RealTimeActivity
                
         private bool dataAvailable()
         {
-            return ! SelectedVisitor.Instance.chatInfo.IsEmpty;
+            return ! SelectedVisitor.Instance.feedbakInfo.IsEmpty;
         }
        
         public override void interruptFetch()

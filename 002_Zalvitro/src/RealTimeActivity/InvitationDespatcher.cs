@@ -8,6 +8,7 @@
 using System;
 using Zalvitro.Common;
 using Zalvitro.Common.ISEngineProxy;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.RealTimeActivity
 {
@@ -72,9 +73,8 @@ namespace Zalvitro.RealTimeActivity
 
         private void onDespatchComplete(object sender, RequestDespatcherEventArguments args)
         {
-            // Success is raised only when the completion's Info equals "Invitation"; any other
-            // value raises no event.
-            if (args.Info.Equals("Invitation"))
+            // Success is raised only when the completion comes from the on-demand despatcher.
+            if (args.Info.Equals("OnDemandRequestDespatcher"))
             {
                 onSuccess(new InvitationEventArgs(Name));
             }

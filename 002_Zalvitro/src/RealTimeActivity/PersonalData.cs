@@ -3,6 +3,7 @@ using Zalvitro.Common.ISEngineProxy;
 using Zalvitro.Common;
 using Zalvitro.DataStore;
 using Janus.Windows.GridEX;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.RealTimeActivity
 {

@@ -19,6 +19,8 @@ namespace Zalvitro.RealTimeActivity
 	public enum SessionStatus
 	{
 		Unidentified,
+		None = Unidentified,
+		Unknown = Unidentified,
 		SurfingActive,
 		SurfingInactive,
 		SurfingSessionEnded,

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Zalvitro.Common;
 using Zalvitro.Common.ISEngineProxy;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.RealTimeActivity
 {

@@ -2,7 +2,7 @@ namespace Zalvitro.RealTimeActivity
 {
 	public delegate void RequestMethod();
 	public delegate void RequestCompleteEventHandler(object sender,RequestDespatcherEventArguments args);
-	public enum RequestState{InProgress,Finished,Indefinite};
+	public enum RequestState{InProgress,Finished,Indefinite,Running = InProgress};
 
 	/*********************************************/
 	public interface IRequestDespatcher

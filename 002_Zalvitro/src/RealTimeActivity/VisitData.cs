@@ -5,6 +5,7 @@ using  Janus.Windows.GridEX;
 using Zalvitro.Security;
 using Zalvitro.ResourceManager;
 using Zalvitro.DataStore;
+using OperatorInfo = Zalvitro.Common.OperatorInfo;
 
 namespace Zalvitro.RealTimeActivity
 {

@@ -16,7 +16,7 @@ namespace Zalvitro.Common.ISEngineProxy {
         
         /// <remarks/>
         public OperatorInterfaces() {
-            this.Url = "https://www.opengine-host.example/zalvitroOpEngine/operatorinterfaces.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["ISEngineProxyUrl"] ?? "https://www.opengine-host.example/zalvitroOpEngine/operatorinterfaces.asmx";
         }
         
         /// <remarks/>

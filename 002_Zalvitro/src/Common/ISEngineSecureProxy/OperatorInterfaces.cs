@@ -13,7 +13,7 @@ namespace Zalvitro.Common.ISEngineSecureProxy {
     public class OperatorInterfaces : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public OperatorInterfaces() {
-            this.Url = "https://secure.opengine.example/zalvitroOpEngine/OperatorInterfaces.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["ISEngineSecureProxyUrl"] ?? "https://secure.opengine.example/zalvitroOpEngine/OperatorInterfaces.asmx";
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.opengine.example/zalvitroOpEngine/getStatistics", RequestNamespace="http://www.opengine.example/zalvitroOpEngine", ResponseNamespace="http://www.opengine.example/zalvitroOpEngine", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
