@@ -24,6 +24,7 @@ namespace Zalvitro.OperatorConsole
 			this.footprintsGrid.ReadOnly = true;
 			this.footprintsGrid.AllowUserToAddRows = false;
 			this.footprintsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.footprintsGrid.DefaultCellStyle.Format = "HH:mm:ss";
 			this.ClientSize = new System.Drawing.Size(500, 300);
 			this.Controls.Add(this.footprintsGrid);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

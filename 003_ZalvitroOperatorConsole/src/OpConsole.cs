@@ -1979,9 +1979,10 @@ namespace Zalvitro.OperatorConsole
 
 		/// <summary>
 		/// For an incoming request, accepts that row's chat session (cell 19), after focusing its
-		/// tab if the session is already open, and marks the visitor AcceptedChatRequest. For any
-		/// other status except TransferRequested, it takes the head of the queue. The window is
-		/// then hosted in a tab, its pop-up record is cleared, and the commands are switched off.
+		/// tab if the session is already open, and marks the visitor AcceptedChatRequest. A
+		/// TransferRequested row takes over the transferred chat of the selected visitor. For any
+		/// other status, it takes the head of the queue. The window is then hosted in a tab, its
+		/// pop-up record is cleared, and the commands are switched off.
 		/// </summary>
 		private void OnAcceptChat(object sender, System.EventArgs e)
 		{
@@ -2009,6 +2010,12 @@ namespace Zalvitro.OperatorConsole
 					chatWindow = ChatSessionManager.Instance.AcceptTopOfQueueChat();
 				}
 			}
+			else
+			{
+				chatWindow = ChatSessionManager.Instance.AcceptTransferredChat(selectedVisitor.chatSessionID);
+			}
+			if(chatWindow == null)
+				return;
 			chatWindow.OnIncomingMessagePaint += new Zalvitro.Chat.NotifyIncomingMessages(this.chatWindow_OnIncomingMessagePaint);
 			createChatTab(chatWindow);
 			this.clearNotifier(chatWindow.SessionInfo.ChatSessionID);
@@ -2052,7 +2059,8 @@ namespace Zalvitro.OperatorConsole
 		
 		/// <summary>
 		/// For an incoming request, declines the selected visitor's chat by the stored chat session
-		/// ID and marks the row ChatRequestDeclined. Otherwise it declines the head of the queue.
+		/// ID and marks the row ChatRequestDeclined. A transfer request is declined as a transfer.
+		/// Otherwise it declines the head of the queue.
 		/// Either way the pop-up record is cleared, so a later request from that session can notify
 		/// again.
 		/// </summary>
@@ -2069,6 +2077,11 @@ namespace Zalvitro.OperatorConsole
 					int.Parse(gridRTInfo.SelectedItems[0].GetRow().Cells[2].Value.ToString()),
 					SessionStatus.ChatRequestDeclined
 					);
+			}
+			else if(gridRTInfo.SelectedItems[0].GetRow().Cells[9].Value.ToString().Equals(SessionStatus.TransferRequested.ToString()))
+			{
+				ChatSessionManager.Instance.DeclineTransferredChat(selectedVisitor.chatSessionID);
+				chatSessionID = selectedVisitor.chatSessionID;
 			}
 			else
 			{
@@ -2098,7 +2111,7 @@ namespace Zalvitro.OperatorConsole
 			int tabIndex = 0;
 			ChatWindow chatWindow = ChatSessionManager.Instance.InitiateChat(
 				selectedVisitor.ipName,
-				selectedVisitor.sessionID,
+				selectedVisitor.visitorUID,
 				selectedVisitor.sessionStartDate,
 				selectedVisitor.sessionID
 				);

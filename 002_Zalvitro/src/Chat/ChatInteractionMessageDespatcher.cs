@@ -235,11 +235,11 @@ namespace Zalvitro.Chat
 
 		/// <summary>
 		/// The visitor has taken up an initiated chat once the server reports the invitation
-		/// accepted or the chat active.
+		/// accepted, the chat ready or the chat active.
 		/// </summary>
 		private bool isAccepted(States state)
 		{
-			return state == States.INVITATION_ACCEPTED || state == States.ACCEPTED_CHAT_REQUEST ||
+			return state == States.READY_TO_CHAT || state == States.INVITATION_ACCEPTED || state == States.ACCEPTED_CHAT_REQUEST ||
 				state == States.CHAT_SESSION_ACTIVE || state == States.CHATTING_WITH_OPERATOR;
 		}
 

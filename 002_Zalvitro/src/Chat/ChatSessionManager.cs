@@ -5,9 +5,11 @@ using Zalvitro.Common.ISEngineSecureProxy;
 
 namespace Zalvitro.Chat 
 {	
+#if DUPLICATE_DECLARATIONS
 	//Delegate declaration to accept 
 	//a tab index to close.
 	public delegate void EndSessionUIUpdater(EndSessionUIUpdaterEventArgs args);
+#endif
 
 	public class ChatSessionManager
 	{
@@ -273,7 +275,8 @@ namespace Zalvitro.Chat
 			cw.SessionInfo.Name = name;
 			cw.SessionInfo.VisitorUID = visitorUID;
 			cw.SessionInfo.SessionID = sessionID;
-			cw.SessionInfo.ChatSessionType = SessionType.OperatorInitiated;
+			cw.SessionInfo.SessionStartDate = sessionStartDate;
+			cw.SessionInfo.ChatSessionType = ChatSession.SessionType.OperatorInitiated;
 			interactionMD.InitiateChat(visitorUID,sessionStartDate,sessionID,cw.WindowID);
 			BindEvents(cw);
 			invokeDespatchers();
@@ -315,6 +318,33 @@ namespace Zalvitro.Chat
 				invokeDespatchers();
 			}
 			return window;
+		}
+		//Accept the transferred chat that is passed through the Chat session id
+		public ChatWindow AcceptTransferredChat(int chatSessionID)
+		{
+			ChatSession session = DequeueChat(chatSessionID);
+			ChatWindow window = null;
+			if(session != null)
+			{
+				window = new ChatWindow();
+				window.DisableControls();
+				window.SetStatusMessage("Establishing Connection...");
+				window.SessionInfo = session;
+				interactionMD.AcceptTransferredChat(session.ChatSessionID,session.SessionID,window.WindowID);
+				BindEvents(window);
+				invokeDespatchers();
+			}
+			return window;
+		}
+		//Declines the transferred chat that is passed through the Chat session id
+		public ChatSession DeclineTransferredChat(int chatSessionID)
+		{
+			ChatSession session = DequeueChat(chatSessionID);
+			if(session != null)
+			{
+				interactionMD.DeclineTransferredChat(session.ChatSessionID);
+			}
+			return session;
 		}
 		//Declineds the chat at the top of the queue
 		public ChatSession DeclineTopOfQueueChat()
@@ -415,6 +445,8 @@ namespace Zalvitro.Chat
 					else if(args.Type == InteractionType.InitiateChat)
 					{
 						wnd.SessionInfo.ChatSessionID = args.ChatSessionID;
+						wnd.EnableControls();
+						wnd.SetStatusMessage("");
 					}
 				}																
 			}			
@@ -523,7 +555,7 @@ namespace Zalvitro.Chat
 				if(((ChatWindow)activeSessions[i]).SessionInfo.ChatSessionID == args.Message.chatSessionID)
 				{
 					ServerMessage serverMsg = new ServerMessage();
-					serverMsg.Message = "Failed to deliver message:\\par" + args.Message.messageText;
+					serverMsg.Message = "Failed to deliver message:\\par " + args.Message.messageText;
 					((ChatWindow)activeSessions[i]).PaintMessage(serverMsg,false);
 				}
 			}

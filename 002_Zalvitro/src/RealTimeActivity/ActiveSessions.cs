@@ -291,6 +291,7 @@ namespace Zalvitro.RealTimeActivity
               if(int.Parse(dr["transferStatus"].ToString())==(int)Common.TransferStatus.RequestSent)
               {
                 dr1["Status"] = SessionStatus.TransferInProgress.ToString();
+                dr1["chatSessionID"] = int.Parse(dr["chatSessionID"].ToString());
                 Chat.ChatSession session1 = new Chat.ChatSession();
                 session1.ChatSessionID = int.Parse(dr["chatSessionID"].ToString());
                 session1.VisitorUID = int.Parse(dr["visitorUID"].ToString());
@@ -507,6 +508,7 @@ namespace Zalvitro.RealTimeActivity
                       if(int.Parse(dr["transferStatus"].ToString())==(int)Common.TransferStatus.RequestSent)
                       {
                         boundDS.Tables[0].Rows[rowIndex]["Status"] = SessionStatus.TransferInProgress.ToString();
+                        boundDS.Tables[0].Rows[rowIndex]["chatSessionID"] = int.Parse(dr["chatSessionID"].ToString());
                         Chat.ChatSession session = new Chat.ChatSession();
                         session.ChatSessionID = int.Parse(dr["chatSessionID"].ToString());
                         session.VisitorUID = int.Parse(dr["visitorUID"].ToString());
