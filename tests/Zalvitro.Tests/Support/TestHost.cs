@@ -1,0 +1,208 @@
+/*
+ * What the tests share: the stand-in chat server on 127.0.0.1:8732 (the port the tests'
+ * App.config gives both proxies), one UI thread with a message loop, a watcher that reads and
+ * closes the message boxes the program shows, and the sign-in that gets behind the licence check.
+ */
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalvitro.Common;
+
+namespace Zalvitro.Tests
+{
+	// Every test class runs in this one collection, so the tests never share the singletons at once.
+	[CollectionDefinition("console")]
+	public class ConsoleCollection
+	{
+	}
+
+	public static class TestHost
+	{
+		public const int Port = 8732;
+		static OpEngine.Server server;
+		static Thread uiThread;
+		static Control marshal;
+		static readonly List<string> messages = new List<string>();
+		static readonly object sync = new object();
+
+		public static OpEngine.Server Server
+		{
+			get
+			{
+				lock (sync)
+				{
+					if (server == null)
+					{
+						server = new OpEngine.Server(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(TestHost).Assembly.Location), "seed.xml"));
+						server.Start(Port);
+						new Thread(WatchMessageBoxes) { IsBackground = true }.Start();
+					}
+					return server;
+				}
+			}
+		}
+
+		// Runs a visitor command on the stand-in's console and returns what it printed.
+		public static string Visitor(string command)
+		{
+			return Server.Execute(command);
+		}
+
+		// Makes a visitor arrive and returns its visitorUID.
+		public static int Arrive(string name, string country, string url, string referrer = "")
+		{
+			string said = Visitor("arrive " + name + " " + country + " " + url + " " + referrer);
+			return int.Parse(said.Split(' ')[1]);
+		}
+
+		// The UI thread: a message loop that lives for the whole run, restarted when Application.Exit ended it.
+		public static void OnUI(Action action)
+		{
+			EnsureUI();
+			Exception error = null;
+			marshal.Invoke((MethodInvoker)delegate
+			{
+				try { action(); }
+				catch (Exception e) { error = e; }
+			});
+			if (error != null)
+				throw new Exception("on the UI thread: " + error.Message, error);
+		}
+
+		public static T OnUI<T>(Func<T> f)
+		{
+			T result = default(T);
+			OnUI(() => { result = f(); });
+			return result;
+		}
+
+		static void EnsureUI()
+		{
+			lock (sync)
+			{
+				if (uiThread != null && uiThread.IsAlive && marshal != null && marshal.IsHandleCreated)
+					return;
+				ManualResetEvent ready = new ManualResetEvent(false);
+				uiThread = new Thread(() =>
+				{
+					marshal = new Control();
+					marshal.CreateControl();
+					IntPtr h = marshal.Handle;
+					ready.Set();
+					Application.Run();
+				});
+				uiThread.SetApartmentState(ApartmentState.STA);
+				uiThread.IsBackground = true;
+				uiThread.Start();
+				ready.WaitOne();
+			}
+		}
+
+		// Lets the UI thread handle what is queued for it (BeginInvoke from worker threads).
+		public static void Pump()
+		{
+			OnUI(() => Application.DoEvents());
+		}
+
+		// Waits until the condition holds, checking it every 100 ms; false when the time ran out.
+		public static bool WaitFor(Func<bool> condition, int seconds = 15)
+		{
+			DateTime end = DateTime.Now.AddSeconds(seconds);
+			while (DateTime.Now < end)
+			{
+				try
+				{
+					if (condition())
+						return true;
+				}
+				catch (Exception)
+				{
+				}
+				Thread.Sleep(100);
+			}
+			return condition();
+		}
+
+		// The text of every message box the program has shown since the last call, oldest first.
+		public static List<string> TakeMessages()
+		{
+			lock (messages)
+			{
+				List<string> l = new List<string>(messages);
+				messages.Clear();
+				return l;
+			}
+		}
+
+		public static bool WaitForMessage(string part, int seconds = 15)
+		{
+			List<string> seen = new List<string>();
+			bool found = WaitFor(() =>
+			{
+				seen.AddRange(TakeMessages());
+				return seen.Exists(m => m.Contains(part));
+			}, seconds);
+			return found;
+		}
+
+		// Reads each message box (caption and text) and answers it with its default button.
+		static void WatchMessageBoxes()
+		{
+			while (true)
+			{
+				Thread.Sleep(100);
+				Form box = null;
+				try
+				{
+					foreach (Form f in Application.OpenForms)
+						if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+							box = f;
+				}
+				catch (InvalidOperationException)
+				{
+					continue;
+				}
+				if (box == null)
+					continue;
+				FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				lock (messages)
+					messages.Add(box.Text + ": " + (text != null ? text.GetValue(box) : ""));
+				try
+				{
+					box.Invoke((MethodInvoker)delegate { box.DialogResult = DialogResult.Yes; box.Close(); });
+				}
+				catch (Exception)
+				{
+				}
+				Thread.Sleep(300);
+			}
+		}
+
+		// Signs in through the program's AuthenticationManager and waits for OnLoginComplete.
+		public static OperatorSessionValidTristate SignIn(string email, string password)
+		{
+			OpEngine.Server started = Server;
+			ManualResetEvent done = new ManualResetEvent(false);
+			AuthenticationManager manager = new AuthenticationManager();
+			manager.OnLoginComplete += () => done.Set();
+			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Invalid;
+			manager.Authenticate(email, password);
+			Assert.True(done.WaitOne(20000), "sign-in did not complete");
+			return OperatorInfo.Instance.OperatorState;
+		}
+
+		// Signs in a seeded operator, whom the stand-in's licence answer stops at the licence check,
+		// then sets the licence in test code: the tests begin behind that check.
+		public static void SignInBehindLicence(string email, string password)
+		{
+			TakeMessages();
+			SignIn(email, password);
+			Assert.True(WaitForMessage("Your license has expired"));
+			OperatorInfo.Instance.LicenseType = Zalvitro.Common.ISEngineProxy.LicenseType.PROFESSIONAL;
+			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Valid;
+		}
+	}
+}
