@@ -21,7 +21,8 @@ namespace Zalvitro.Tests
 
 	public static class TestHost
 	{
-		public const int Port = 8732;
+		// The port of the proxies' URL in the runner's config (the tests' App.config).
+		public static readonly int Port = new Uri(System.Configuration.ConfigurationManager.AppSettings["ISEngineProxyUrl"]).Port;
 		static OpEngine.Server server;
 		static Thread uiThread;
 		static Control marshal;
@@ -203,6 +204,67 @@ namespace Zalvitro.Tests
 			Assert.True(WaitForMessage("Your license has expired"));
 			OperatorInfo.Instance.LicenseType = Zalvitro.Common.ISEngineProxy.LicenseType.PROFESSIONAL;
 			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Valid;
+		}
+	}
+}
+
+namespace Zalvitro.Tests
+{
+	using Zalvitro.OperatorConsole;
+
+	// Reaches the console's private parts the way its own handlers do.
+	public static class Console
+	{
+		public static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+		}
+
+		// Calls one of the console's private handlers on the UI thread.
+		public static object Call(object owner, string method, params object[] args)
+		{
+			return TestHost.OnUI(() => owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args));
+		}
+
+		// Signs in behind the licence check and starts the console through the program's own start.
+		public static OpConsole Start(string email, string password)
+		{
+			TestHost.SignInBehindLicence(email, password);
+			return TestHost.OnUI(() => Program.StartConsole());
+		}
+
+		// The live grid's rows, read on the UI thread: cell 0 the visitorUID, cell 9 the status.
+		public static List<object[]> LiveRows(OpConsole console)
+		{
+			return TestHost.OnUI(() =>
+			{
+				Janus.Windows.GridEX.GridEX grid = Field<Janus.Windows.GridEX.GridEX>(console, "gridRTInfo");
+				List<object[]> rows = new List<object[]>();
+				for (int i = 0; i < grid.RowCount; i++)
+				{
+					Janus.Windows.GridEX.GridEXRow r = grid.GetRow(i);
+					object[] cells = new object[r.Cells.Count];
+					for (int c = 0; c < cells.Length; c++)
+						cells[c] = r.Cells[c].Value;
+					rows.Add(cells);
+				}
+				return rows;
+			});
+		}
+
+		public static object[] LiveRow(OpConsole console, int visitorUID)
+		{
+			return LiveRows(console).Find(r => r[0].ToString() == visitorUID.ToString());
+		}
+
+		// Ends the console the way a logout does, so the next test starts from a clean sign-in.
+		public static void Stop(OpConsole console)
+		{
+			TestHost.OnUI(() =>
+			{
+				console.ShutDown();
+				console.Dispose();
+			});
 		}
 	}
 }
