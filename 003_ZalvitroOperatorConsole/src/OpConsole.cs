@@ -3507,6 +3507,8 @@ namespace Zalvitro.OperatorConsole
 				this.activeSessions.interruptFetch();
 				ChatSessionManager.Instance.StopDespatchers();
 				summary.StopMonitoring();
+				// OnWindow_Closing cancels every close, which would cancel Application.Exit too.
+				this.Closing -= new CancelEventHandler(this.OnWindow_Closing);
 				Application.Exit();
 			}
 			else

@@ -28,7 +28,7 @@ namespace Zalvitro.OperatorConsole
 		{
 			ChatSessionManager.Instance.PopulatePreConfiguredMessages();
 			OpConsole console = new OpConsole();
-			console.OnLogout += delegate { console.BeginInvoke(new MethodInvoker(delegate { console.ShutDown(); signIn.Show(); })); };
+			console.OnLogout += delegate { console.BeginInvoke(new MethodInvoker(delegate { console.ShutDown(); console.Dispose(); signIn.Show(); })); };
 			console.initForm();
 			console.Show();
 			return console;

@@ -1,4 +1,8 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
+using Zalvitro.Common.ISEngineProxy;
 using Zalvitro.OperatorConsole;
 
 namespace Zalvitro.Tests
@@ -19,6 +23,65 @@ namespace Zalvitro.Tests
 			{
 				Console.Stop(console);
 			}
+		}
+
+		[Fact]
+		public void StatusAwayAndOnlineReachTheServer()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				Console.Call(console, "menu_StatusAway", null, EventArgs.Empty);
+				Assert.True(TestHost.WaitFor(() => AliceSeenByBob() == 2), "Away never reached the server");
+				Console.Call(console, "menu_StatusOnline", null, EventArgs.Empty);
+				Assert.True(TestHost.WaitFor(() => AliceSeenByBob() == 1), "Online never reached the server");
+			}
+			finally
+			{
+				Console.Stop(console);
+			}
+		}
+
+		[Fact]
+		public void LogoutReturnsToTheSignIn()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				Console.Call(console, "mnuLougout_Activate", null, EventArgs.Empty);
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => SignInDialog().Visible && !console.Visible)), "the sign-in dialog did not come back");
+				Assert.Equal(0, AliceSeenByBob());
+			}
+			finally
+			{
+				Console.Stop(console);
+			}
+		}
+
+		[Fact]
+		public void ExitEndsTheProgram()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			Console.Call(console, "Exit_Activate", null, EventArgs.Empty);
+			Assert.True(TestHost.WaitFor(() => console.IsDisposed && SignInDialog().IsDisposed), "Exit left the program's windows open");
+			Assert.Equal(0, AliceSeenByBob());
+		}
+
+		static Form SignInDialog()
+		{
+			return (Form)typeof(Program).GetField("signIn", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		}
+
+		// Alice's status as another operator's operators list shows it: 0 offline, 1 online, 2 away.
+		static int AliceSeenByBob()
+		{
+			OperatorInterfaces proxy = new OperatorInterfaces();
+			Operator bob = proxy.operatorLogin("bob@example.com", "bob123");
+			foreach (OperatorsList dept in proxy.getAllOperatorsEx(bob.operatorID, bob.LMSignature, true))
+				foreach (OperatorInfo op in dept.AllOperators)
+					if (op.operatorName.StartsWith("Alice"))
+						return op.loggedIn;
+			return -1;
 		}
 	}
 }
