@@ -1,7 +1,9 @@
 /*
  * Plays a .wav file with the framework's SoundPlayer. SND_ASYNC is the Win32 PlaySound flag the
- * callers pass; playback is always asynchronous, so the flags are not read.
+ * callers pass; playback is always asynchronous, so the flags are not read. A missing file plays
+ * nothing, as PlaySound does (Mono's SoundPlayer would throw on a pool thread and end the program).
  */
+using System.IO;
 using System.Media;
 
 namespace Zalvitro.OperatorConsole
@@ -12,7 +14,8 @@ namespace Zalvitro.OperatorConsole
 
 		public void Play(string path, int flags)
 		{
-			new SoundPlayer(path).Play();
+			if (File.Exists(path))
+				new SoundPlayer(path).Play();
 		}
 	}
 }

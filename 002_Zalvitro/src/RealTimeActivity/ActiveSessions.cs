@@ -456,7 +456,7 @@ namespace Zalvitro.RealTimeActivity
                 dr["visitorCity"].ToString() + ", " + dr["visitorState"].ToString(),
                 dr["visitorCountry"].ToString(),
                 dr["visitorCountryCode"].ToString(),
-                SessionStatus.IncomingChatRequest, 0));
+                SessionStatus.IncomingChatRequest, int.Parse(dr["chatSessionID"].ToString())));
             }
           }
           else if(int.Parse(dr["chatAccept"].ToString())==(int)Common.ChatAccept.Welcomed)

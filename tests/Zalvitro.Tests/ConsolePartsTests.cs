@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalvitro.OperatorConsole;
+using Zalvitro.RealTimeActivity;
+
+namespace Zalvitro.Tests
+{
+	[Collection("console")]
+	public class ConsolePartsTests
+	{
+		// The seeded CurrentURL rule (site 1, /pricing) goes through AlertRenderer to notifyAlert,
+		// which pops up a notice while the console is minimized.
+		[Fact]
+		public void MatchedAlertRulePopsUpWhileMinimized()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			Process wm = Minimize(console);
+			int uid = 0;
+			try
+			{
+				uid = TestHost.Arrive("Priya", "gb", "http://shop.example.com/pricing");
+				Assert.True(TestHost.WaitFor(() => Notifiers("Priya").Count == 1), "no alert pop-up for the visitor on the pricing page");
+				Assert.Equal("Visitor on Page", TestHost.OnUI(() => Notifiers("Priya")[0].TitleText));
+			}
+			finally
+			{
+				Restore(console, wm);
+				Console.Stop(console);
+				TestHost.Visitor("leave " + uid);
+			}
+		}
+
+		// While minimized a chat request pops up once: the same chat's next request none, another
+		// chat its own.
+		[Fact]
+		public void ChatRequestPopsUpOncePerChatWhileMinimized()
+		{
+			int first = TestHost.Arrive("Quinn", "gb", "http://shop.example.com/home");
+			int second = TestHost.Arrive("Rosa", "gb", "http://shop.example.com/home");
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			ActiveSessions sessions = Console.Field<ActiveSessions>(console, "activeSessions");
+			int requests = 0;
+			RecordChangeHandler count = a => { if (a.VisitorUID == first && a.State == SessionStatus.IncomingChatRequest) Interlocked.Increment(ref requests); };
+			sessions.onRecordChange += count;
+			Process wm = Minimize(console);
+			try
+			{
+				Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, second) != null));
+				Assert.Contains("sent to operator Alice", TestHost.Visitor("chat " + first));
+				Assert.True(TestHost.WaitFor(() => Notifiers("Quinn").Count == 1), "no pop-up for the chat request");
+				Assert.True(TestHost.WaitFor(() => requests >= 2), "the request was not seen again");
+				TestHost.Pump();
+				Assert.Single(Notifiers("Quinn"));
+				Assert.Contains("sent to operator Alice", TestHost.Visitor("chat " + second));
+				Assert.True(TestHost.WaitFor(() => Notifiers("Rosa").Count == 1), "no pop-up for another chat's request");
+			}
+			finally
+			{
+				sessions.onRecordChange -= count;
+				Restore(console, wm);
+				Console.Stop(console);
+				TestHost.Visitor("leave " + first);
+				TestHost.Visitor("leave " + second);
+			}
+		}
+
+		// A sound file that is missing must not end the program: the next visitor still reaches the grid.
+		[Fact]
+		public void MissingSoundLeavesTheConsoleRunning()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			int first = 0, second = 0;
+			try
+			{
+				console.GetType().GetField("sndPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(console, "/nonexistent/sounds/");
+				first = TestHost.Arrive("Sam", "gb", "http://shop.example.com/home");
+				Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, first) != null));
+				second = TestHost.Arrive("Tess", "gb", "http://shop.example.com/home");
+				Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, second) != null));
+			}
+			finally
+			{
+				Console.Stop(console);
+				TestHost.Visitor("leave " + first);
+				TestHost.Visitor("leave " + second);
+			}
+		}
+
+		// Mono reports Minimized only when a window manager has iconified the window, and a bare
+		// Xvfb has none: openbox is started for the test (it quits at once where one already runs).
+		static Process Minimize(OpConsole console)
+		{
+			Process wm = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+			Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() =>
+			{
+				console.WindowState = FormWindowState.Minimized;
+				return console.WindowState == FormWindowState.Minimized;
+			}), 10), "the console was never minimized");
+			return wm;
+		}
+
+		static void Restore(OpConsole console, Process wm)
+		{
+			TestHost.OnUI(() => { console.WindowState = FormWindowState.Normal; });
+			if (!wm.HasExited)
+				wm.Kill();
+			wm.WaitForExit();
+		}
+
+		// The pop-ups shown so far whose text names the visitor.
+		static List<TaskbarNotifier> Notifiers(string name)
+		{
+			return TestHost.OnUI(() =>
+			{
+				List<TaskbarNotifier> l = new List<TaskbarNotifier>();
+				foreach (Form f in Application.OpenForms)
+					if (f is TaskbarNotifier && ((TaskbarNotifier)f).ContentText.StartsWith(name + "\n"))
+						l.Add((TaskbarNotifier)f);
+				return l;
+			});
+		}
+	}
+}
