@@ -149,36 +149,42 @@ namespace Zalvitro.Tests
 			return found;
 		}
 
-		// Reads each message box (caption and text) and answers it with its default button.
+		// Reads each message box (caption and text) once and answers it with Yes until it has gone.
 		static void WatchMessageBoxes()
 		{
+			List<Form> seen = new List<Form>();
 			while (true)
 			{
 				Thread.Sleep(100);
-				Form box = null;
+				Form[] forms;
 				try
 				{
-					foreach (Form f in Application.OpenForms)
-						if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-							box = f;
-				}
-				catch (InvalidOperationException)
-				{
-					continue;
-				}
-				if (box == null)
-					continue;
-				FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-				lock (messages)
-					messages.Add(box.Text + ": " + (text != null ? text.GetValue(box) : ""));
-				try
-				{
-					box.Invoke((MethodInvoker)delegate { box.DialogResult = DialogResult.Yes; box.Close(); });
+					forms = new Form[Application.OpenForms.Count];
+					((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
 				}
 				catch (Exception)
 				{
+					continue;
 				}
-				Thread.Sleep(300);
+				foreach (Form box in forms)
+				{
+					if (box == null || box.GetType().Name != "MessageBoxForm" || box.IsDisposed || !box.IsHandleCreated)
+						continue;
+					if (!seen.Contains(box))
+					{
+						seen.Add(box);
+						FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+						lock (messages)
+							messages.Add(box.Text + ": " + (text != null ? text.GetValue(box) : ""));
+					}
+					try
+					{
+						box.BeginInvoke((MethodInvoker)delegate { box.DialogResult = DialogResult.Yes; box.Close(); });
+					}
+					catch (Exception)
+					{
+					}
+				}
 			}
 		}
 
