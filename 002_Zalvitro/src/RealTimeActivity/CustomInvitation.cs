@@ -17,8 +17,8 @@ namespace Zalvitro.RealTimeActivity
 	public class CustomInvitation : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Pieces of the RTF seed used by initEditorFont. DOC_PRE is also the marker that
-		/// getRTFMessage cuts at, so changing it changes both.
+		/// Pieces of the RTF seed used by initEditorFont. DOC_PRE ends with the \pard that
+		/// getRTFMessage cuts at.
 		/// </summary>
 		private const string DOC_HEADER = @"{\rtf1\ansi\ansicpg1252\deff0\deflang1033";
 		private const string DOC_PRE = @"\viewkind4\uc1\pard";
@@ -380,10 +380,10 @@ namespace Zalvitro.RealTimeActivity
 
 		private string getRTFMessage()
 		{
-			// DOC_PRE must be in the control's Rtf, otherwise IndexOf gives -1 and Substring
-			// throws. Cutting there drops the header and both tables.
-			string currContent = messageEditor.Rtf.Substring(messageEditor.Rtf.IndexOf(DOC_PRE));
-			currContent = currContent.Replace(DOC_PRE, "");
+			// Every RTF writer starts the body with \pard (the end of DOC_PRE; Mono's writer has
+			// no \viewkind4\uc1). Cutting there drops the header and both tables.
+			string currContent = messageEditor.Rtf.Substring(messageEditor.Rtf.IndexOf(@"\pard"));
+			currContent = currContent.Replace(@"\pard", "");
 			currContent = currContent.Replace(@"\f0", "");
 			currContent = currContent.Replace(@"\f1", "");
 			currContent = currContent.Replace(@"\f2", "");

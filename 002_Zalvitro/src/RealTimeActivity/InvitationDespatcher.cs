@@ -73,8 +73,9 @@ namespace Zalvitro.RealTimeActivity
 
         private void onDespatchComplete(object sender, RequestDespatcherEventArguments args)
         {
-            // Success is raised only when the completion comes from the on-demand despatcher.
-            if (args.Info.Equals("OnDemandRequestDespatcher"))
+            // Success is raised only when the completion's Info equals "Invitation"; any other
+            // value raises no event.
+            if (args.Info.Equals("Invitation"))
             {
                 onSuccess(new InvitationEventArgs(Name));
             }
