@@ -28,6 +28,11 @@ namespace Zalvitro.OperatorConsole
             dt.Columns.Add("ID");
             AlertEventManager.Instance.OnAlertAvailable += new AlertAvailable(onAlertAvailable);            
         }
+        // Stops rendering the shared manager's alerts once the console that made this renderer shuts down.
+        public void Detach()
+        {
+            AlertEventManager.Instance.OnAlertAvailable -= new AlertAvailable(onAlertAvailable);
+        }
         NewAlertHandler newAlert;
         private void onAlertAvailable(AlertEventArgs args)
         {

@@ -2773,6 +2773,10 @@ namespace Zalvitro.OperatorConsole
 			this.activeSessions.interruptFetch();
 			ChatSessionManager.Instance.StopDespatchers();
 			summary.StopMonitoring();
+			// A new console serves the next sign-in: this one stops hearing the shared managers.
+			alertRenderer.Detach();
+			ChatSessionManager.Instance.OnEndSession -= new EndSessionUIUpdater(this.ChatManager_OnEndSession);
+			ConnectionMonitor.OnConnectionFailure -= new ConnectionFailureEventHandler(ConnectionMonitor_OnConnectionFailure);
 			//clean up memory by disaposing the instans
 			Zalvitro.DataStore.SelectedVisitor.Instance.DisposeInstance();
 
