@@ -2699,6 +2699,11 @@ namespace Zalvitro.OperatorConsole
 			// Ref to Index 0
 			try
 			{
+				if(this.InvokeRequired)
+				{
+					this.BeginInvoke(new EndSessionUIUpdater(this.ChatManager_OnEndSession), new object[] {args});
+					return;
+				}
 				if(args.Index == 0 && this.chatTab.LayoutSystem.Controls.Count == 1)
 				{
 					this.chatTab.Controls.Clear();

@@ -127,6 +127,8 @@ namespace Zalvitro.Tests
 				bobSide.acceptTransferedChatSession(chat, SessionOf(uid), bob.operatorID, bob.departmentID, bob.LMSignature);
 				Assert.True(TestHost.WaitForMessage("has been successfully transferred"));
 				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0)), "alice's chat tab was not emptied");
+				object transfers = Console.Field<object>(ChatSessionManager.Instance, "transferManager");
+				Assert.True(TestHost.WaitFor(() => Console.Field<Zalvitro.RealTimeActivity.AutonomusRequestDespatcher>(transfers, "transferStatusMonitor").State == Zalvitro.RealTimeActivity.RequestState.Finished), "the transfer monitor kept polling after the transfer ended");
 			}
 			finally
 			{

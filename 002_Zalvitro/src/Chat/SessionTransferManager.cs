@@ -118,6 +118,7 @@ namespace Zalvitro.Chat
 								break;
 						}
 					}
+					StopMonitoring();
 				}
 				catch(Exception ex)
 				{
