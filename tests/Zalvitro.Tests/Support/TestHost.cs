@@ -141,12 +141,16 @@ namespace Zalvitro.Tests
 		public static bool WaitForMessage(string part, int seconds = 15)
 		{
 			List<string> seen = new List<string>();
-			bool found = WaitFor(() =>
+			return WaitForMessage(part, seen, seconds);
+		}
+
+		public static bool WaitForMessage(string part, List<string> seen, int seconds = 15)
+		{
+			return WaitFor(() =>
 			{
 				seen.AddRange(TakeMessages());
 				return seen.Exists(m => m.Contains(part));
 			}, seconds);
-			return found;
 		}
 
 		// Reads each message box (caption and text) once and answers it with Yes until it has gone.
@@ -206,8 +210,9 @@ namespace Zalvitro.Tests
 		public static void SignInBehindLicence(string email, string password)
 		{
 			TakeMessages();
-			SignIn(email, password);
-			Assert.True(WaitForMessage("Your license has expired"));
+			OperatorSessionValidTristate state = SignIn(email, password);
+			List<string> seen = new List<string>();
+			Assert.True(WaitForMessage("Your license has expired", seen), "sign-in ended " + state + " with " + string.Join(" | ", seen.ToArray()));
 			OperatorInfo.Instance.LicenseType = Zalvitro.Common.ISEngineProxy.LicenseType.PROFESSIONAL;
 			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Valid;
 		}
