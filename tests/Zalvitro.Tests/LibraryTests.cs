@@ -16,6 +16,13 @@ namespace Zalvitro.Tests
 	{
 		static readonly EventArgs none = EventArgs.Empty;
 
+		// The stand-in server answers on the same thread pool as the program's despatchers; with
+		// the pool's few starting threads, blocked callers starve the server's answers.
+		static LibraryTests()
+		{
+			ThreadPool.SetMinThreads(64, 64);
+		}
+
 		[Fact]
 		public void LiveGridShowsEachVisitorsStatusFromTheServer()
 		{
@@ -155,6 +162,87 @@ namespace Zalvitro.Tests
 			finally
 			{
 				CloseDialogs();
+				Console.Stop(console);
+			}
+		}
+
+		// --- the rules these jobs rest on
+
+		// The store keeps one visitor's data; selecting another visitor must invalidate it (the
+		// console's StoreObject names meet the store's), and the chat tab's feedback must follow.
+		[Fact]
+		public void SelectingAnotherVisitorRefetchesTheDetailTabs()
+		{
+			int first = TestHost.Arrive("Quinn", "us", "http://shop.example.com/first");
+			int second = TestHost.Arrive("Rosa", "de", "http://shop.example.com/second");
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				Select(console, first);
+				Enter(console, "dockVisitInfo");
+				Assert.True(TestHost.WaitFor(() => "http://shop.example.com/first".Equals(Cell(console, "gridVisitInfo", 2))), "visit tab: " + Cell(console, "gridVisitInfo", 2));
+				Select(console, second);
+				Assert.True(TestHost.WaitFor(() => "http://shop.example.com/second".Equals(Cell(console, "gridVisitInfo", 2))), "visit tab kept: " + Cell(console, "gridVisitInfo", 2));
+				Enter(console, "dockChatInfo");
+				Select(console, first);
+				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.visitorUID == first && Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID == first),
+					"feedback " + Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.visitorUID + ", chat " + Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID);
+			}
+			finally
+			{
+				Console.Stop(console);
+			}
+		}
+
+		// The live row's invitation columns come from the server: while the visitor has not
+		// answered, the console refuses a second invitation.
+		[Fact]
+		public void SecondInvitationWhileOneIsPendingIsRefused()
+		{
+			int uid = TestHost.Arrive("Sam", "fr", "http://shop.example.com/home");
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				Select(console, uid);
+				Form dialog = OpenModal(() => Console.Call(console, "OnSendInviation", null, none), "CustomInvitation");
+				TestHost.OnUI(() =>
+				{
+					Console.Field<RichTextBox>(dialog, "messageEditor").SelectedText = "Hello";
+					Console.Call(dialog, "btnSave_Click", null, none);
+				});
+				Assert.True(TestHost.WaitFor(() => "1".Equals(Console.LiveRow(console, uid)[5].ToString())), "the row never showed the invitation");
+				TestHost.TakeMessages();
+				new Thread(() => { try { Console.Call(console, "OnSendInviation", null, none); } catch (Exception) { } }) { IsBackground = true }.Start();
+				Assert.True(TestHost.WaitForMessage("An invitation is already awaiting response"));
+				Assert.Equal(1, TestHost.Visitor("inbox " + uid).Split('\n').Length);
+			}
+			finally
+			{
+				CloseDialogs();
+				Console.Stop(console);
+			}
+		}
+
+		// A logout empties the shared store; a tab's fetch still under way must land without
+		// bringing the program down.
+		[Fact]
+		public void LogoutWhileATabIsLoadingLeavesTheProgramRunning()
+		{
+			int uid = TestHost.Arrive("Tara", "gb", "http://shop.example.com/home");
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				Select(console, uid);
+				TestHost.OnUI(() =>
+				{
+					Console.Field<TD.SandDock.DockControl>(console, "dockChatInfo").Focus();
+					console.ShutDown();
+				});
+				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID == uid), "the chat fetch never ended");
+				Thread.Sleep(500);
+			}
+			finally
+			{
 				Console.Stop(console);
 			}
 		}

@@ -166,7 +166,10 @@ namespace Zalvitro.DataStore
 		#region Data Store Commit Update
 		public void commitUpdate(StoreObject storeType)
 		{
-			DataStoreUpdated(new DataStoreUpdateEventArgs(storeType));
+			// A fetch that ends after a logout's DisposeInstance lands in a new store that no
+			// console listens to.
+			if(DataStoreUpdated != null)
+				DataStoreUpdated(new DataStoreUpdateEventArgs(storeType));
 		}
 		#endregion
 	}
