@@ -3518,7 +3518,8 @@ namespace Zalvitro.OperatorConsole
 				summary.StopMonitoring();
 				// OnWindow_Closing cancels every close, which would cancel Application.Exit too.
 				this.Closing -= new CancelEventHandler(this.OnWindow_Closing);
-				Application.Exit();
+				// The logout completes on a worker thread; the forms close on their own thread.
+				this.BeginInvoke(new MethodInvoker(Application.Exit));
 			}
 			else
 			{	

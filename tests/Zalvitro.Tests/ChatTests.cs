@@ -143,7 +143,7 @@ namespace Zalvitro.Tests
 		{
 			int uid = TestHost.Arrive("Mia", "us", "http://shop.example.com/home");
 			Proxy.OperatorInterfaces aliceSide = new Proxy.OperatorInterfaces();
-			Offline("bob@example.com", "bob123");
+			TestHost.Offline("bob@example.com", "bob123");
 			Proxy.Operator alice = aliceSide.operatorLogin("alice@example.com", "alice123");
 			int chat = ChatID(TestHost.Visitor("chat " + uid), "Alice");
 			aliceSide.acceptChatSession(chat, alice.operatorID, Proxy.LicenseType.PROFESSIONAL, alice.LMSignature);
@@ -191,15 +191,8 @@ namespace Zalvitro.Tests
 		// Signs the other operator out on the stand-in first, so the visitor's request goes to this one.
 		static OpConsole StartAs(string email, string password, string otherEmail, string otherPassword)
 		{
-			Offline(otherEmail, otherPassword);
+			TestHost.Offline(otherEmail, otherPassword);
 			return Console.Start(email, password);
-		}
-
-		static void Offline(string email, string password)
-		{
-			Proxy.OperatorInterfaces p = new Proxy.OperatorInterfaces();
-			Proxy.Operator o = p.operatorLogin(email, password);
-			p.operatorLogout(email, password, o.operatorID, o.logrec, o.LMSignature);
 		}
 
 		// Ends every chat window still open through the manager's own end path, then stops the console.

@@ -141,8 +141,9 @@ namespace Zalvitro.Tests
 		public void TimerFillsSummaryChatQueueAndOperators()
 		{
 			int uid = TestHost.Arrive("Paul", "gb", "http://shop.example.com/home");
-			TestHost.Visitor("chat " + uid);
+			TestHost.Offline("bob@example.com", "bob123");
 			OpConsole console = Console.Start("alice@example.com", "alice123");
+			TestHost.Visitor("chat " + uid);
 			try
 			{
 				Assert.True(TestHost.WaitFor(() => Status(console, uid) == "IncomingChatRequest"), "no incoming request: " + Status(console, uid));

@@ -192,6 +192,14 @@ namespace Zalvitro.Tests
 			}
 		}
 
+		// Signs an operator out on the server, so that visitors' chat requests go to the one the test signs in.
+		public static void Offline(string email, string password)
+		{
+			Zalvitro.Common.ISEngineProxy.OperatorInterfaces p = new Zalvitro.Common.ISEngineProxy.OperatorInterfaces();
+			Zalvitro.Common.ISEngineProxy.Operator o = p.operatorLogin(email, password);
+			p.operatorLogout(email, password, o.operatorID, o.logrec, o.LMSignature);
+		}
+
 		// Signs in through the program's AuthenticationManager and waits for OnLoginComplete.
 		public static OperatorSessionValidTristate SignIn(string email, string password)
 		{
@@ -210,9 +218,8 @@ namespace Zalvitro.Tests
 		public static void SignInBehindLicence(string email, string password)
 		{
 			TakeMessages();
-			OperatorSessionValidTristate state = SignIn(email, password);
-			List<string> seen = new List<string>();
-			Assert.True(WaitForMessage("Your license has expired", seen), "sign-in ended " + state + " with " + string.Join(" | ", seen.ToArray()));
+			Assert.Equal(OperatorSessionValidTristate.Invalid, SignIn(email, password));
+			Assert.Equal(Zalvitro.Common.ISEngineProxy.LicenseType.EXPIRED, OperatorInfo.Instance.LicenseType);
 			OperatorInfo.Instance.LicenseType = Zalvitro.Common.ISEngineProxy.LicenseType.PROFESSIONAL;
 			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Valid;
 		}
