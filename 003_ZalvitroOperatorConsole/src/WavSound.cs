@@ -12,6 +12,10 @@ namespace Zalvitro.OperatorConsole
 
 		public void Play(string path, int flags)
 		{
+			// Mono's SoundPlayer never returns on a machine without a sound card and keeps a pool
+			// thread spinning for each sound, so such a machine stays silent.
+			if (System.Type.GetType("Mono.Runtime") != null && !System.IO.Directory.Exists("/dev/snd"))
+				return;
 			new SoundPlayer(path).Play();
 		}
 	}

@@ -16,13 +16,6 @@ namespace Zalvitro.Tests
 	{
 		static readonly EventArgs none = EventArgs.Empty;
 
-		// The stand-in server answers on the same thread pool as the program's despatchers; with
-		// the pool's few starting threads, blocked callers starve the server's answers.
-		static LibraryTests()
-		{
-			ThreadPool.SetMinThreads(64, 64);
-		}
-
 		[Fact]
 		public void LiveGridShowsEachVisitorsStatusFromTheServer()
 		{
@@ -184,6 +177,7 @@ namespace Zalvitro.Tests
 				Select(console, second);
 				Assert.True(TestHost.WaitFor(() => "http://shop.example.com/second".Equals(Cell(console, "gridVisitInfo", 2))), "visit tab kept: " + Cell(console, "gridVisitInfo", 2));
 				Enter(console, "dockChatInfo");
+				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID == second), "chat tab: " + Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID);
 				Select(console, first);
 				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.visitorUID == first && Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID == first),
 					"feedback " + Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.visitorUID + ", chat " + Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID);

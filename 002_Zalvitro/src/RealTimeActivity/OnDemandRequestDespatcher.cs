@@ -50,10 +50,14 @@ namespace Zalvitro.RealTimeActivity
 
 		private void workerThread(object stateInfo)
 		{
-			// invoke the bridge method once, then inform completion.
-			reqMethod();
-			State = RequestState.Finished;
-			RequestComplete(this, new RequestDespatcherEventArguments("OnDemandRequestDespatcher"));
+			// invoke the bridge method once, then inform completion. One request at a time: the
+			// callers keep the request's keys and result in fields, so the last fetch ends last.
+			lock (this)
+			{
+				reqMethod();
+				State = RequestState.Finished;
+				RequestComplete(this, new RequestDespatcherEventArguments("OnDemandRequestDespatcher"));
+			}
 		}
 
 		public bool interruptFetch()
