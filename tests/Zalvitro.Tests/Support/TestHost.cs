@@ -37,6 +37,9 @@ namespace Zalvitro.Tests
 				{
 					if (server == null)
 					{
+						// The program and the in-process server share the thread pool; a machine with two
+						// cores would otherwise start its threads too slowly for the console's 3 s polls.
+						ThreadPool.SetMinThreads(32, 32);
 						server = new OpEngine.Server(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(TestHost).Assembly.Location), "seed.xml"));
 						server.Start(Port);
 						new Thread(WatchMessageBoxes) { IsBackground = true }.Start();
@@ -159,7 +162,7 @@ namespace Zalvitro.Tests
 			List<Form> seen = new List<Form>();
 			while (true)
 			{
-				Thread.Sleep(100);
+				Thread.Sleep(20);
 				Form[] forms;
 				try
 				{
