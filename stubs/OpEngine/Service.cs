@@ -251,9 +251,8 @@ namespace OpEngine
 		public P.VisitorFeedback[] getVisitorFeedbackInfo(int visitorUID, DateTime sessionStartDate, int sessionID, P.LicenseType lcType, string signature)
 		{
 			st.Auth(signature);
-			st.Visit(visitorUID, sessionID);
-			// No pre-chat form is played by the visitor side, so there are no answers.
-			return new P.VisitorFeedback[0];
+			// The answers the visitor side gave with the feedback command.
+			return st.Visit(visitorUID, sessionID).Feedback.ToArray();
 		}
 
 		public void updateVisitorInfo(int visitorUID, DateTime sessionStartDate, string name, string email, string phone, string company, P.LicenseType lcType, string vType, string signature)

@@ -98,6 +98,7 @@ namespace OpEngine
 		public string CurrentURL;
 		public string Referrer = "";
 		public List<P.FootprintInfo> Footprints = new List<P.FootprintInfo>();
+		public List<P.VisitorFeedback> Feedback = new List<P.VisitorFeedback>();
 		public DateTime LastHit;
 		public bool Left;
 		public int Invitation;

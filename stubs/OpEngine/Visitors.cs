@@ -18,6 +18,7 @@ namespace OpEngine
 			"  chat <uid>                the visitor asks to chat (sent to an online operator of the site)\n" +
 			"  type <uid>                the visitor is typing\n" +
 			"  say <uid> <text>          the visitor says a line in the chat\n" +
+			"  feedback <uid> <question> = <answer>   the visitor answers a pre-chat form question\n" +
 			"  accept <uid>              the visitor accepts the operator's chat or invitation\n" +
 			"  decline <uid>             the visitor declines it\n" +
 			"  close <uid>               the visitor closes the chat window\n" +
@@ -122,6 +123,13 @@ namespace OpEngine
 						return "visitor " + uid + " is not in a chat";
 					c.Ended = true;
 					return "visitor " + uid + " closed chat " + c.ID;
+				case "feedback":
+					string rest = line.Trim().Substring(line.Trim().IndexOf(w[1]) + w[1].Length);
+					int eq = rest.IndexOf('=');
+					if (eq < 0)
+						return "usage: feedback <uid> <question> = <answer>";
+					v.Feedback.Add(new P.VisitorFeedback { question = rest.Substring(0, eq).Trim(), answer = rest.Substring(eq + 1).Trim() });
+					return "visitor " + uid + " answered: " + rest.Trim();
 				case "idle":
 					int s;
 					if (w.Length < 3 || !int.TryParse(w[2], out s))
