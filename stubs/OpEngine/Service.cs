@@ -28,10 +28,13 @@ namespace OpEngine
 
 		public P.Operator operatorLogin(string userid, string password)
 		{
-			OperatorSession s = st.Login(userid, password);
+			OperatorSession s = st.Login(userid, password, ClientIP);
 			if (s == null)
 				return new P.Operator { operatorID = 0, operatorName = "", LMSignature = "" };
-			return new P.Operator { operatorID = s.Op.ID, operatorName = s.Op.Name, departmentID = s.Op.DeptID, clientID = s.Op.ClientID, loggedIP = ClientIP, loggedIn = false, logrec = s.Logrec, LMSignature = s.Signature };
+			// Signed in already (a console running, or a sign-in the licence check refused, which the
+			// program never logs out): loggedIn with that session's IP; the program asks, then logs out.
+			OperatorSession earlier = st.Sessions.FindLast(x => x.Op == s.Op && x.Active && x != s);
+			return new P.Operator { operatorID = s.Op.ID, operatorName = s.Op.Name, departmentID = s.Op.DeptID, clientID = s.Op.ClientID, loggedIP = earlier != null ? earlier.IP : ClientIP, loggedIn = earlier != null, logrec = s.Logrec, LMSignature = s.Signature };
 		}
 
 		public P.LicenseType getOperatorLicenseType(int operatorID, string signature)
@@ -60,9 +63,13 @@ namespace OpEngine
 			OperatorSession s = st.Sessions.Find(x => x.Signature == signature);
 			if (s == null)
 				throw new Exception("Invalid operator signature.");
-			if (s.Active)
+			// Ends this session and the operator's earlier ones; their consoles learn it from getOperatorSessionState.
+			foreach (OperatorSession x in st.Sessions)
+				if (x.Op == s.Op && x.Logrec <= s.Logrec)
+					x.Active = false;
+			s.LoggedOut = true;
+			if (!st.Sessions.Exists(x => x.Op == s.Op && x.Active))
 				s.Op.Status = 0;
-			s.Active = false;
 		}
 
 		public P.OperatorSessionState getOperatorSessionState(int opSessionID, string signature)

@@ -43,7 +43,11 @@ namespace OpEngine
 		public int Logrec;
 		public string Signature;
 		public OperatorAccount Op;
+		public string IP;
+		// false once the operator's logout ended it (getOperatorSessionState sessionActive)
 		public bool Active;
+		// its own logout: the signature answers no more calls
+		public bool LoggedOut;
 		public DateTime Since;
 	}
 
@@ -216,24 +220,23 @@ namespace OpEngine
 			return m;
 		}
 
-		public OperatorSession Login(string login, string password)
+		// A new sign-in leaves the operator's earlier sessions running; operatorLogout ends them.
+		public OperatorSession Login(string login, string password, string ip)
 		{
 			OperatorAccount op = Operators.Find(o => string.Equals(o.Login, login, StringComparison.OrdinalIgnoreCase) && o.Password == password);
 			if (op == null)
 				return null;
-			// A new sign-in ends the operator's earlier session (getOperatorSessionState then says so).
-			foreach (OperatorSession s in Sessions)
-				if (s.Op == op)
-					s.Active = false;
-			OperatorSession session = new OperatorSession { Logrec = nextLogrec++, Signature = Guid.NewGuid().ToString("N"), Op = op, Active = true, Since = Now() };
+			OperatorSession session = new OperatorSession { Logrec = nextLogrec++, Signature = Guid.NewGuid().ToString("N"), Op = op, IP = ip, Active = true, Since = Now() };
 			Sessions.Add(session);
 			op.Status = 1;
 			return session;
 		}
 
+		// A session that another sign-in's logout ended still answers (its console learns of the end
+		// from getOperatorSessionState and returns to its sign-in); one that logged itself out answers no more.
 		public OperatorSession Auth(string signature)
 		{
-			OperatorSession s = Sessions.Find(x => x.Signature == signature && x.Active);
+			OperatorSession s = Sessions.Find(x => x.Signature == signature && !x.LoggedOut);
 			if (s == null)
 				throw new Exception("Invalid or expired operator signature.");
 			return s;

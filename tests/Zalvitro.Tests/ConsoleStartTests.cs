@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -51,6 +52,24 @@ namespace Zalvitro.Tests
 				Console.Call(console, "mnuLougout_Activate", null, EventArgs.Empty);
 				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => SignInDialog().Visible && !console.Visible)), "the sign-in dialog did not come back");
 				Assert.Equal(0, AliceSeenByBob());
+			}
+			finally
+			{
+				Console.Stop(console);
+			}
+		}
+
+		// Alice signs in elsewhere and answers Yes, which logs this session out on the server.
+		[Fact]
+		public void SignInElsewhereSignsTheConsoleOut()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				List<string> seen = TestHost.TakeMessages();
+				TestHost.Offline("alice@example.com", "alice123");
+				Assert.True(TestHost.WaitForMessage("Multiple sessions active", seen, 25), string.Join("; ", seen));
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => SignInDialog().Visible && !console.Visible)), "the sign-in dialog did not come back");
 			}
 			finally
 			{

@@ -28,6 +28,8 @@ namespace Zalvitro.Tests
 		static Control marshal;
 		static readonly List<string> messages = new List<string>();
 		static readonly object sync = new object();
+		// How the watcher answers the message boxes.
+		public static DialogResult Answer = DialogResult.Yes;
 
 		public static OpEngine.Server Server
 		{
@@ -156,7 +158,7 @@ namespace Zalvitro.Tests
 			}, seconds);
 		}
 
-		// Reads each message box (caption and text) once and answers it with Yes until it has gone.
+		// Reads each message box (caption and text) once and answers it with Answer until it has gone.
 		static void WatchMessageBoxes()
 		{
 			List<Form> seen = new List<Form>();
@@ -186,7 +188,7 @@ namespace Zalvitro.Tests
 					}
 					try
 					{
-						box.BeginInvoke((MethodInvoker)delegate { box.DialogResult = DialogResult.Yes; box.Close(); });
+						box.BeginInvoke((MethodInvoker)delegate { box.DialogResult = Answer; box.Close(); });
 					}
 					catch (Exception)
 					{
@@ -195,23 +197,25 @@ namespace Zalvitro.Tests
 			}
 		}
 
-		// Signs an operator out on the server, so that visitors' chat requests go to the one the test signs in.
+		// Signs an operator out on the server, which ends every session of it: visitors' chat requests go
+		// to the one the test signs in, and a sign-in is not asked about an earlier one.
 		public static void Offline(string email, string password)
 		{
+			OpEngine.Server started = Server;
 			Zalvitro.Common.ISEngineProxy.OperatorInterfaces p = new Zalvitro.Common.ISEngineProxy.OperatorInterfaces();
 			Zalvitro.Common.ISEngineProxy.Operator o = p.operatorLogin(email, password);
 			p.operatorLogout(email, password, o.operatorID, o.logrec, o.LMSignature);
 		}
 
-		// Signs in through the program's AuthenticationManager and waits for OnLoginComplete.
+		// Signs in through the program's AuthenticationWrapper, as the sign-in dialog does, and waits for OnLoginComplete.
 		public static OperatorSessionValidTristate SignIn(string email, string password)
 		{
 			OpEngine.Server started = Server;
 			ManualResetEvent done = new ManualResetEvent(false);
-			AuthenticationManager manager = new AuthenticationManager();
-			manager.OnLoginComplete += () => done.Set();
+			Zalvitro.OperatorConsole.AuthenticationWrapper wrapper = new Zalvitro.OperatorConsole.AuthenticationWrapper();
+			wrapper.OnLoginComplete += () => done.Set();
 			OperatorInfo.Instance.OperatorState = OperatorSessionValidTristate.Invalid;
-			manager.Authenticate(email, password);
+			wrapper.Authenticate(email, password);
 			Assert.True(done.WaitOne(20000), "sign-in did not complete");
 			return OperatorInfo.Instance.OperatorState;
 		}
@@ -220,6 +224,7 @@ namespace Zalvitro.Tests
 		// then sets the licence in test code: the tests begin behind that check.
 		public static void SignInBehindLicence(string email, string password)
 		{
+			Offline(email, password);
 			TakeMessages();
 			Assert.Equal(OperatorSessionValidTristate.Invalid, SignIn(email, password));
 			Assert.Equal(Zalvitro.Common.ISEngineProxy.LicenseType.EXPIRED, OperatorInfo.Instance.LicenseType);
