@@ -189,14 +189,14 @@ namespace Zalvitro.Tests
 		// --- helpers
 
 		// Signs the other operator out on the stand-in first, so the visitor's request goes to this one.
-		static OpConsole StartAs(string email, string password, string otherEmail, string otherPassword)
+		internal static OpConsole StartAs(string email, string password, string otherEmail, string otherPassword)
 		{
 			TestHost.Offline(otherEmail, otherPassword);
 			return Console.Start(email, password);
 		}
 
 		// Ends every chat window still open through the manager's own end path, then stops the console.
-		static void Stop(OpConsole console)
+		internal static void Stop(OpConsole console)
 		{
 			ArrayList open = Console.Field<ArrayList>(ChatSessionManager.Instance, "activeSessions");
 			foreach (ChatWindow w in open.ToArray())
@@ -218,7 +218,7 @@ namespace Zalvitro.Tests
 			return chat;
 		}
 
-		static ChatWindow AcceptRequest(OpConsole console, int uid)
+		internal static ChatWindow AcceptRequest(OpConsole console, int uid)
 		{
 			Request(console, uid);
 			Select(console, uid);

@@ -80,7 +80,7 @@ namespace Zalvitro.Tests
 		[Fact]
 		public void SentInvitationReachesTheVisitor()
 		{
-			int uid = TestHost.Arrive("Noah", "in", "http://shop.example.com/home");
+			int uid = TestHost.Arrive("Omar", "in", "http://shop.example.com/home");
 			OpConsole console = Console.Start("alice@example.com", "alice123");
 			try
 			{
@@ -88,10 +88,10 @@ namespace Zalvitro.Tests
 				Form dialog = OpenModal(() => Console.Call(console, "OnSendInviation", null, none), "CustomInvitation");
 				TestHost.OnUI(() =>
 				{
-					Console.Field<RichTextBox>(dialog, "messageEditor").SelectedText = "Can I help you find something?";
+					Console.Field<RichTextBox>(dialog, "messageEditor").SelectedText = "Hi Omar, can I help you with your refund?";
 					Console.Call(dialog, "btnSave_Click", null, none);
 				});
-				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("Can I help you find something?")), TestHost.Visitor("inbox " + uid));
+				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("invitation from operator Alice: Hi Omar, can I help you with your refund?  (accept")), TestHost.Visitor("inbox " + uid));
 			}
 			finally
 			{
@@ -288,7 +288,7 @@ namespace Zalvitro.Tests
 		}
 
 		// Closes a dialog a failed test left open, so the next test's UI thread is free.
-		static void CloseDialogs()
+		internal static void CloseDialogs()
 		{
 			TestHost.OnUI(() =>
 			{
@@ -301,7 +301,7 @@ namespace Zalvitro.Tests
 		}
 
 		// Runs a handler that shows a modal dialog, and returns the dialog once it is up.
-		static Form OpenModal(System.Action open, string type)
+		internal static Form OpenModal(System.Action open, string type)
 		{
 			Thread t = new Thread(() => { try { open(); } catch (Exception) { } }) { IsBackground = true };
 			t.Start();

@@ -29,9 +29,8 @@ namespace Zalvitro.Chat
 		private System.Windows.Forms.Panel panel2;
 		private System.Windows.Forms.Panel panel3;
 		/// <summary>
-		/// RTF fragments. initEditorFont joins some of them into the starting document, and
-		/// getRTFMessage also uses DOC_PRE as the marker where it starts reading the body, so
-		/// changing DOC_PRE affects both methods.
+		/// RTF fragments. initEditorFont joins some of them into the starting document; DOC_PRE
+		/// ends with the \pard where getRTFMessage starts reading the body.
 		/// </summary>
 		private const String DOC_HEADER = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033";
 		private const string DOC_PRE = "\\viewkind4\\uc1\\pard";
@@ -512,17 +511,18 @@ namespace Zalvitro.Chat
 
 		private string getRTFMessage()
 		{
-			// Drops everything before the first DOC_PRE, that is the header and the font and
-			// colour tables, so only body words and text reach the replacements below. This relies
-			// on the RichTextBox still writing that exact sequence.
-			string contents = this.messageEditor.Rtf.Substring(this.messageEditor.Rtf.IndexOf(DOC_PRE));
-			contents = contents.Replace(DOC_PRE, "");
+			// Drops everything before the first \pard (the end of DOC_PRE; Mono's writer has no
+			// \viewkind4\uc1), that is the header and the font and colour tables, so only body
+			// words and text reach the replacements below.
+			string contents = this.messageEditor.Rtf.Substring(this.messageEditor.Rtf.IndexOf("\\pard"));
+			contents = contents.Replace("\\pard", "");
 			// Removes the font, size, colour and paragraph words, and then all braces. What
 			// remains is text mixed with formatting words such as \b and \b0.
 			contents = contents.Replace("\\f0", "");
 			contents = contents.Replace("\\f1", "");
 			contents = contents.Replace("\\f2", "");
 			contents = contents.Replace("\\fs20", "");
+			contents = contents.Replace("\\fs16", ""); // the editor's own 8.25 pt, which Mono gives typed text
 			contents = contents.Replace("\\cf0", "");
 			contents = contents.Replace("\\cf1", "");
 			contents = contents.Replace("\\cf2", "");

@@ -388,6 +388,7 @@ namespace Zalvitro.RealTimeActivity
 			currContent = currContent.Replace(@"\f1", "");
 			currContent = currContent.Replace(@"\f2", "");
 			currContent = currContent.Replace(@"\fs20", "");
+			currContent = currContent.Replace(@"\fs16", ""); // the editor's own 8.25 pt, which Mono gives typed text
 			currContent = currContent.Replace(@"\cf0", "");
 			currContent = currContent.Replace(@"\cf1", "");
 			currContent = currContent.Replace(@"\cf2", "");
