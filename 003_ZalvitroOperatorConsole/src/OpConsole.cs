@@ -3316,7 +3316,7 @@ namespace Zalvitro.OperatorConsole
 						// it.
 						for(j=10;j<Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.Count+10;j++)
 						{
-							chatInfo[j] = Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.GetValues(j-10);
+							chatInfo[j] = Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.Get(j-10);
 						}
 					}
 

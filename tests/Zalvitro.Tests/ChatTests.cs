@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -26,6 +27,7 @@ namespace Zalvitro.Tests
 			{
 				ChatWindow w = AcceptRequest(console, uid);
 				Assert.True(TestHost.OnUI(() => w.Parent == Console.Field<DockControl>(console, "chatTab") && w.Parent.Text == "Hana"), "the chat window is not in the Chat Space tab");
+				Assert.StartsWith("Hana (", Text(w, "header"));
 				Compose(w, "Hello Hana");
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("operator Alice: Hello Hana")), "the visitor never got the operator's line");
 				TestHost.Visitor("type " + uid);
@@ -75,6 +77,7 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("opens a chat with you")), "the visitor was not asked");
 				TestHost.Visitor("accept " + uid);
 				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => w.Enabled)), "the window stayed disabled after the visitor accepted");
+				Assert.StartsWith("Jun (", Text(w, "header"));
 			}
 			finally
 			{
@@ -120,15 +123,21 @@ namespace Zalvitro.Tests
 				bob = bobSide.operatorLogin("bob@example.com", "bob123");
 				// The transfer dialog lists the operators online in the console's department list.
 				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.DepartmentList.Instance.getOperatorsList(1) != null && Array.Exists(Zalvitro.DataStore.DepartmentList.Instance.getOperatorsList(1), o => o.ID == bob.operatorID && o.Status == Zalvitro.DataStore.OperatorStatus.Online), 25));
+				Transfer(w, null);
+				Thread.Sleep(1500);
+				Assert.DoesNotContain("being transferred", Service(uid));
 				Transfer(w, "Bob");
 				int chat = TestHost.OnUI(() => w.SessionInfo.ChatSessionID);
 				Assert.True(TestHost.WaitFor(() => Service(uid).Contains("being transferred")), "the transfer never reached the server");
 				TestHost.TakeMessages();
 				bobSide.acceptTransferedChatSession(chat, SessionOf(uid), bob.operatorID, bob.departmentID, bob.LMSignature);
-				Assert.True(TestHost.WaitForMessage("has been successfully transferred"));
+				List<string> seen = new List<string>();
+				Assert.True(TestHost.WaitForMessage("has been successfully transferred", seen));
 				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0)), "alice's chat tab was not emptied");
 				object transfers = Console.Field<object>(ChatSessionManager.Instance, "transferManager");
 				Assert.True(TestHost.WaitFor(() => Console.Field<Zalvitro.RealTimeActivity.AutonomusRequestDespatcher>(transfers, "transferStatusMonitor").State == Zalvitro.RealTimeActivity.RequestState.Finished), "the transfer monitor kept polling after the transfer ended");
+				seen.AddRange(TestHost.TakeMessages());
+				Assert.Single(seen.FindAll(m => m.Contains("has been successfully transferred")));
 			}
 			finally
 			{
@@ -179,6 +188,33 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("operator Alice closed the chat")), "the chat was not closed on the server");
 				Assert.True(TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0 && Console.Field<DockControl>(console, "chatTab").Text == "No Active Chat Sessions"), "the tab was not emptied");
 				Assert.Equal(0, ChatSessionManager.Instance.ActiveSessionCount);
+			}
+			finally
+			{
+				Stop(console);
+			}
+		}
+
+		// Each sign-in loads the signed-in operator's canned messages afresh: none of Carol's stay in
+		// Alice's menu, and the ones they share are listed once.
+		[Fact]
+		public void CannedMessagesAreListedOnceAfterASecondSignIn()
+		{
+			int uid = TestHost.Arrive("Olga", "de", "http://shop.example.com/home");
+			Console.Stop(Console.Start("carol@example.com", "carol123"));
+			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
+			try
+			{
+				ChatWindow w = AcceptRequest(console, uid);
+				Assert.True(TestHost.WaitFor(() => ChatSessionManager.Instance.CannedMessages.Count >= 4));
+				Assert.Equal("Greeting Wait Offer Prices", TestHost.OnUI(() =>
+				{
+					Console.Call(w, "chatMenu_Popup", null, EventArgs.Empty);
+					List<string> titles = new List<string>();
+					foreach (MenuItem item in Console.Field<MenuItem>(w, "menuCanned").MenuItems)
+						titles.Add(item.Text);
+					return string.Join(" ", titles);
+				}));
 			}
 			finally
 			{

@@ -39,6 +39,7 @@ namespace Zalvitro.Tests
 		public void EnteringTheDetailTabsFillsTheirGrids()
 		{
 			int uid = TestHost.Arrive("Liam", "de", "http://shop.example.com/catalog");
+			TestHost.Visitor("feedback " + uid + " What do you need? = a refund");
 			TestHost.Visitor("chat " + uid);
 			OpConsole console = Console.Start("alice@example.com", "alice123");
 			try
@@ -50,6 +51,7 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => "Liam".Equals(Cell(console, "gridContactInfo", 2))), "contact tab: " + Cell(console, "gridContactInfo", 2));
 				Enter(console, "dockChatInfo");
 				Assert.True(TestHost.WaitFor(() => "1".Equals(Cell(console, "gridChatInfo", 7))), "chat tab: " + Cell(console, "gridChatInfo", 7));
+				Assert.Equal("a refund", Cell(console, "gridChatInfo", 10));
 			}
 			finally
 			{

@@ -498,6 +498,8 @@ namespace Zalvitro.Chat
 		#region Server Messages
 		public void PopulatePreConfiguredMessages()
 		{
+			cannedMessages.Clear();
+			serverMessages.Clear();
 			msgloader = new PreConfiguredMessageLoader(ref cannedMessages, ref serverMessages);
 			msgloader.Begin();
 		}

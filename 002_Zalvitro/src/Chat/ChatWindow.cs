@@ -58,10 +58,6 @@ namespace Zalvitro.Chat
 		/// first enabled.
 		/// </summary>
 		private TransferredChatLog transferredChatLog;
-		/// <summary>
-		/// Canned and server messages are loaded once, for the first chat window.
-		/// </summary>
-		private static bool preConfiguredMessagesRequested;
 
 		public event BeginTransferEventHandler onBeginTransfer;
 		public event SendMessageEventHandler onSendMessage;
@@ -78,11 +74,6 @@ namespace Zalvitro.Chat
 			windowID = Guid.NewGuid();
 			InitializeComponent();
 			initComposeDocument();
-			if(!preConfiguredMessagesRequested)
-			{
-				preConfiguredMessagesRequested = true;
-				ChatSessionManager.Instance.PopulatePreConfiguredMessages();
-			}
 		}
 
 		/// <summary>
@@ -103,6 +94,16 @@ namespace Zalvitro.Chat
 				}
 			}
 			base.Dispose( disposing );
+		}
+
+		/// <summary>
+		/// The header is written when the window is first shown: an initiated chat's manager fills
+		/// SessionInfo after handing it over.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			header.Text = sessionInfo == null ? "" : sessionInfo.Name + " (" + sessionInfo.RegionCity + ", " + sessionInfo.Country + ")";
 		}
 
 		#region Component Designer generated code
@@ -231,7 +232,6 @@ namespace Zalvitro.Chat
 			set
 			{
 				sessionInfo = value;
-				header.Text = sessionInfo == null ? "" : sessionInfo.Name + " (" + sessionInfo.RegionCity + ", " + sessionInfo.Country + ")";
 			}
 		}
 
@@ -606,15 +606,14 @@ namespace Zalvitro.Chat
 		}
 
 		/// <summary>
-		/// Transfers to the chosen operator, or to the chosen department when no operator row
-		/// was selected.
+		/// Transfers to the chosen operator; without one no transfer is requested.
 		/// </summary>
 		private void menuTransfer_Click(object sender, EventArgs e)
 		{
 			TransferDialog dlg = new TransferDialog();
-			if(dlg.ShowDialog(this) == DialogResult.OK && dlg.SelectedDepartment != null)
+			if(dlg.ShowDialog(this) == DialogResult.OK && dlg.SelectedOperator != null)
 			{
-				int toOperator = dlg.SelectedOperator != null ? dlg.SelectedOperator.ID : 0;
+				int toOperator = dlg.SelectedOperator.ID;
 				SetStatusMessage("Transfer requested...");
 				if(onBeginTransfer != null)
 				{
