@@ -444,6 +444,7 @@ namespace Janus.Windows.GridEX
 		private List<Line> lines = new List<Line>();
 		private Thread uiThread;
 		private volatile bool syncPending;
+		private bool structurePending;
 		private bool inSync;
 		private bool syncAgain;
 		private bool viewDirty;
@@ -576,17 +577,48 @@ namespace Janus.Windows.GridEX
 			}
 		}
 
-		// Builds RootTable.Columns from the bound table's columns, in order.
+		// Builds RootTable.Columns from the bound table's columns, in order; the view follows on the UI thread.
 		public void RetrieveStructure()
 		{
-			rootTable.Columns.list.Clear();
+			List<GridEXColumn> columns = new List<GridEXColumn>();
 			if (table != null)
 				foreach (DataColumn c in table.Columns)
-					rootTable.Columns.list.Add(new GridEXColumn(this, rootTable.Columns.list.Count, c.ColumnName));
+					columns.Add(new GridEXColumn(this, columns.Count, c.ColumnName));
+			rootTable.Columns.list = columns;
+			if (!PassToUI(ShowStructure))
+				ShowStructure();
+		}
+
+		private void ShowStructure()
+		{
 			foreach (GridEXRow r in rows)
 				r.snapshot = null;
 			BuildColumns();
 			Sync();
+		}
+
+		// The view is changed on the UI thread only: a call from another thread is passed there,
+		// or, before the grid has a handle, the view is built anew once it has one.
+		private bool PassToUI(MethodInvoker work)
+		{
+			if (Thread.CurrentThread == uiThread)
+				return false;
+			lock (rootTable)
+			{
+				if (!IsHandleCreated)
+				{
+					structurePending = true;
+					return true;
+				}
+			}
+			try
+			{
+				BeginInvoke(work);
+			}
+			catch (Exception)
+			{
+			}
+			return true;
 		}
 
 		public GridEXTable RootTable
@@ -656,6 +688,12 @@ namespace Janus.Windows.GridEX
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
+			lock (rootTable)
+			{
+				if (structurePending)
+					BeginInvoke(new MethodInvoker(ShowStructure));
+				structurePending = false;
+			}
 			if (syncPending)
 				BeginInvoke(new MethodInvoker(Sync));
 		}
@@ -842,6 +880,8 @@ namespace Janus.Windows.GridEX
 
 		internal void ColumnChanged(GridEXColumn column, bool layout)
 		{
+			if (PassToUI(delegate { ColumnChanged(column, layout); }))
+				return;
 			if (view == View.TableView)
 			{
 				if (column.Index < grid.Columns.Count && !refreshing)
@@ -875,6 +915,8 @@ namespace Janus.Windows.GridEX
 
 		internal void InvalidateView()
 		{
+			if (PassToUI(InvalidateView))
+				return;
 			if (inSync)
 				viewDirty = true;
 			else if (!refreshing)
@@ -965,6 +1007,8 @@ namespace Janus.Windows.GridEX
 
 		internal void RefreshCell(GridEXRow row, GridEXColumn column)
 		{
+			if (PassToUI(delegate { RefreshCell(row, column); }))
+				return;
 			if (inSync || refreshing)
 			{
 				if (inSync)

@@ -1,9 +1,14 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using TD.SandDock;
 using Xunit;
+using Zalvitro.DataStore;
 using Zalvitro.OperatorConsole;
 using Zalvitro.RealTimeActivity;
 
@@ -66,6 +71,57 @@ namespace Zalvitro.Tests
 				TestHost.Visitor("leave " + first);
 				TestHost.Visitor("leave " + second);
 			}
+		}
+
+		// A rule alert's card picked as a click does, painted while the polls render the alerts again,
+		// is removed by Clear from the pane and from AlertEventManager.
+		[Fact]
+		public void PickedAlertIsCleared()
+		{
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			int uid = TestHost.Arrive("Uma", "gb", "http://shop.example.com/pricing");
+			List<Exception> escaped = new List<Exception>();
+			ThreadExceptionEventHandler record = (s, e) => escaped.Add(e.Exception);
+			Application.ThreadException += record;
+			try
+			{
+				GridEX alerts = Console.Field<GridEX>(console, "gridAerts");
+				TestHost.OnUI(() => Console.Field<DockControl>(console, "dockControl2").Focus());
+				Assert.True(TestHost.WaitFor(() => AlertCards(alerts, uid) == 1), "no alert card for the visitor");
+				DataGridView cards = Console.Field<DataGridView>(alerts, "grid");
+				TestHost.OnUI(() =>
+				{
+					foreach (DataGridViewRow line in cards.Rows)
+						if ("Uma".Equals(line.Cells[1].Value))
+							cards.CurrentCell = line.Cells[1];
+					for (DateTime end = DateTime.Now.AddSeconds(7); DateTime.Now < end; )
+						cards.Refresh();
+				});
+				Assert.Empty(escaped);
+				TestHost.Visitor("move " + uid + " http://shop.example.com/home");
+				Assert.True(TestHost.WaitFor(() => System.Array.IndexOf(Console.LiveRow(console, uid), "http://shop.example.com/home") >= 0));
+				Console.Call(console, "btnClearAlert_Click", null, EventArgs.Empty);
+				Assert.Equal(0, AlertCards(alerts, uid));
+				Assert.DoesNotContain(Console.Field<ArrayList>(AlertEventManager.Instance, "actionQueue").ToArray(), a => ((ActiveActions)a).VisitorUID == uid);
+			}
+			finally
+			{
+				Application.ThreadException -= record;
+				Console.Stop(console);
+				TestHost.Visitor("leave " + uid);
+			}
+		}
+
+		static int AlertCards(GridEX alerts, int uid)
+		{
+			return TestHost.OnUI(() =>
+			{
+				int n = 0;
+				for (int i = 0; i < alerts.RowCount; i++)
+					if (alerts.GetRow(i).Cells[0].Value.ToString() == uid.ToString())
+						n++;
+				return n;
+			});
 		}
 
 		// A sound file that is missing must not end the program: the next visitor still reaches the grid.
