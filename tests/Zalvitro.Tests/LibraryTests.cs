@@ -268,7 +268,7 @@ namespace Zalvitro.Tests
 
 		// Selects the visitor's row in the live grid as a click does, and waits until the
 		// console's selection handler has taken it.
-		static void Select(OpConsole console, int uid)
+		internal static void Select(OpConsole console, int uid)
 		{
 			Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, uid) != null), "the visitor's row never reached the live grid");
 			TestHost.OnUI(() =>
@@ -282,13 +282,13 @@ namespace Zalvitro.Tests
 		}
 
 		// Brings a detail tab to the front as a click on it does (the tab raises its Enter).
-		static void Enter(OpConsole console, string tab)
+		internal static void Enter(OpConsole console, string tab)
 		{
 			TestHost.OnUI(() => Console.Field<TD.SandDock.DockControl>(console, tab).Focus());
 		}
 
 		// Closes a dialog a failed test left open, so the next test's UI thread is free.
-		static void CloseDialogs()
+		internal static void CloseDialogs()
 		{
 			TestHost.OnUI(() =>
 			{
@@ -301,7 +301,7 @@ namespace Zalvitro.Tests
 		}
 
 		// Runs a handler that shows a modal dialog, and returns the dialog once it is up.
-		static Form OpenModal(System.Action open, string type)
+		internal static Form OpenModal(System.Action open, string type)
 		{
 			Thread t = new Thread(() => { try { open(); } catch (Exception) { } }) { IsBackground = true };
 			t.Start();
