@@ -270,7 +270,7 @@ namespace Zalvitro.Tests
 
 		// Selects the visitor's row in the live grid as a click does, and waits until the
 		// console's selection handler has taken it.
-		static void Select(OpConsole console, int uid)
+		internal static void Select(OpConsole console, int uid)
 		{
 			Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, uid) != null), "the visitor's row never reached the live grid");
 			TestHost.OnUI(() =>
@@ -284,7 +284,7 @@ namespace Zalvitro.Tests
 		}
 
 		// Brings a detail tab to the front as a click on it does (the tab raises its Enter).
-		static void Enter(OpConsole console, string tab)
+		internal static void Enter(OpConsole console, string tab)
 		{
 			TestHost.OnUI(() => Console.Field<TD.SandDock.DockControl>(console, tab).Focus());
 		}
