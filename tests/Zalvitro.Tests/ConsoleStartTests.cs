@@ -36,6 +36,7 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => AliceSeenByBob() == 2), "Away never reached the server");
 				Console.Call(console, "menu_StatusOnline", null, EventArgs.Empty);
 				Assert.True(TestHost.WaitFor(() => AliceSeenByBob() == 1), "Online never reached the server");
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<StatusBar>(console, "isStatusBar").Panels[0].Text) == "Your current status: Online"), "the status bar does not say Online");
 			}
 			finally
 			{

@@ -65,6 +65,33 @@ namespace Zalvitro.Tests
 			}
 		}
 
+		// Chat Info -> See Transcript lists the visitor's past chats; picking one shows its lines.
+		[Fact]
+		public void ChatLogShowsAPastChatsLines()
+		{
+			int uid = TestHost.Arrive("Cleo", "gb", "http://shop.example.com/home");
+			TestHost.Visitor("chat " + uid);
+			TestHost.Visitor("say " + uid + " do you ship to Malta?");
+			TestHost.Visitor("close " + uid);
+			TestHost.Visitor("move " + uid + " http://shop.example.com/catalog");
+			OpConsole console = Console.Start("alice@example.com", "alice123");
+			try
+			{
+				LibraryTests.Select(console, uid);
+				LibraryTests.Enter(console, "dockChatInfo");
+				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.ChatLogs.Length == 1), "the past chat never reached Chat Info");
+				Form dialog = LibraryTests.OpenModal(() => Console.Call(console, "gridChatInfo_LinkClicked", null, new ColumnActionEventArgs(Link(console, "gridChatInfo", "Chat Log"))), "ChatLogWindow");
+				TestHost.OnUI(() => Console.Field<ListBox>(dialog, "chatList").SelectedIndex = 0);
+				Assert.Contains("Cleo: do you ship to Malta?", TestHost.OnUI(() => Console.Field<TextBox>(dialog, "transcript").Text));
+			}
+			finally
+			{
+				LibraryTests.CloseDialogs();
+				Console.Stop(console);
+				TestHost.Visitor("leave " + uid);
+			}
+		}
+
 		// The grid's column with the key, as the link cell's click passes it.
 		static GridEXColumn Link(OpConsole console, string grid, string key)
 		{
