@@ -2025,8 +2025,8 @@ namespace Zalvitro.OperatorConsole
 		/// <summary>
 		/// Hosts a chat window in a tab and records the tab position in window.ParentTabIndex,
 		/// which is later used to find and close the tab. With one active session the placeholder
-		/// chatTab is reused. Otherwise a new tab is added: for example, a second session gets the
-		/// index that Controls.Add returns, usually 1.
+		/// chatTab, always the first tab, is reused. Otherwise a new tab is added: for example, a
+		/// second session gets the index that Controls.Add returns, usually 1.
 		/// </summary>
 		private void createChatTab(ChatWindow window)
 		{
@@ -2039,7 +2039,7 @@ namespace Zalvitro.OperatorConsole
 			{
 				tab = this.chatTab;
 				this.chatTab.Text = window.SessionInfo.Name;
-				window.ParentTabIndex = this.chatTab.TabIndex;
+				window.ParentTabIndex = 0;
 				tab.Controls.Add(window);
 			}
 			else
@@ -2123,12 +2123,12 @@ namespace Zalvitro.OperatorConsole
 			chatWindow.SetStatusMessage("Waiting for visitor's response...");
 			
 			// Check the number of tabs avaliable
-			if(this.chatTab.LayoutSystem.Controls.Count == 1)
+			if(ChatSessionManager.Instance.ActiveSessionCount == 1)
 			{
 				chatWindow.Dock = DockStyle.Fill;
 				tab = this.chatTab;
 				this.chatTab.Text = chatWindow.SessionInfo.Name;
-				chatWindow.ParentTabIndex = this.chatTab.TabIndex;
+				chatWindow.ParentTabIndex = 0;
 				tab.Controls.Add(chatWindow);
 			}
 			else
@@ -2690,9 +2690,9 @@ namespace Zalvitro.OperatorConsole
 
 		/// <summary>
 		/// Removes the chat window of an ended session. If the session was in the only tab, the
-		/// placeholder is emptied and renamed. Otherwise that tab is emptied and removed, and the
-		/// tab after it becomes the chatTab field. Example: with tabs 0 and 1, ending index 0 makes
-		/// the former tab 1 the new chatTab. Exceptions are discarded.
+		/// placeholder is emptied and renamed. Otherwise that tab is emptied and removed; when it was
+		/// the first tab, the tab after it becomes the chatTab field. Example: with tabs 0 and 1,
+		/// ending index 0 makes the former tab 1 the new chatTab. Exceptions are discarded.
 		/// </summary>
 		private void ChatManager_OnEndSession(EndSessionUIUpdaterEventArgs args)
 		{
@@ -2714,7 +2714,7 @@ namespace Zalvitro.OperatorConsole
 					if(this.chatTab.LayoutSystem.Controls[args.Index] != null)
 					{
 						this.chatTab.LayoutSystem.Controls[args.Index].Controls.Clear();
-						DockControl oldTab = this.chatTab.LayoutSystem.Controls[args.Index+1];
+						DockControl oldTab = args.Index == 0 ? this.chatTab.LayoutSystem.Controls[1] : this.chatTab;
 						this.chatTab.LayoutSystem.Controls.RemoveAt(args.Index);
 					
 						this.chatTab = oldTab;

@@ -60,19 +60,23 @@ namespace Zalvitro.Tests
 			}
 		}
 
+		// With a chat already open, the initiated chat gets a tab of its own, named for the visitor.
 		[Fact]
 		public void InitiatedChatOpensWhenTheVisitorAccepts()
 		{
 			int uid = TestHost.Arrive("Jun", "in", "http://shop.example.com/home");
+			int open = TestHost.Arrive("Ines", "pt", "http://shop.example.com/home");
 			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
 			try
 			{
+				ChatWindow first = AcceptRequest(console, open);
 				Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, uid) != null));
 				Select(console, uid);
 				TestHost.TakeMessages();
 				Console.Call(console, "OnInitiateChat", null, EventArgs.Empty);
 				Assert.True(TestHost.WaitForMessage("Do you still wish to proceed"));
-				ChatWindow w = Window(console);
+				ChatWindow w = Window(console, uid);
+				Assert.True(TestHost.OnUI(() => w.Parent.Text == "Jun" && first.Parent.Text == "Ines" && first.Parent.Controls.Count == 1), "the initiated chat is not in a tab of its own");
 				Assert.False(TestHost.OnUI(() => w.Enabled));
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("opens a chat with you")), "the visitor was not asked");
 				TestHost.Visitor("accept " + uid);
@@ -176,18 +180,52 @@ namespace Zalvitro.Tests
 			}
 		}
 
+		// Ending the chat in the second tab removes that tab only; ending the last chat empties the first.
 		[Fact]
 		public void EndChatClosesItOnTheServerAndEmptiesTheTab()
 		{
 			int uid = TestHost.Arrive("Noa", "gb", "http://shop.example.com/home");
+			int second = TestHost.Arrive("Otto", "de", "http://shop.example.com/home");
 			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
 			try
 			{
 				ChatWindow w = AcceptRequest(console, uid);
+				ChatWindow w2 = AcceptRequest(console, second);
+				TestHost.OnUI(() => Console.Field<MenuItem>(w2, "menuEndChat").PerformClick());
+				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + second).Contains("operator Alice closed the chat")), "the second chat was not closed on the server");
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").LayoutSystem.Controls.Count == 1)), "the second chat's tab stayed");
+				Assert.True(TestHost.OnUI(() => w.Parent == Console.Field<DockControl>(console, "chatTab") && w.Parent.Text == "Noa"), "the first chat lost its tab");
 				TestHost.OnUI(() => Console.Field<MenuItem>(w, "menuEndChat").PerformClick());
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("operator Alice closed the chat")), "the chat was not closed on the server");
 				Assert.True(TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0 && Console.Field<DockControl>(console, "chatTab").Text == "No Active Chat Sessions"), "the tab was not emptied");
 				Assert.Equal(0, ChatSessionManager.Instance.ActiveSessionCount);
+			}
+			finally
+			{
+				Stop(console);
+			}
+		}
+
+		// Ending the chat in the first tab leaves the next chat that tab; a chat opened after the last
+		// one ended takes the emptied tab and, when it ends, empties it again.
+		[Fact]
+		public void EndingTheFirstTabsChatHandsItsTabOn()
+		{
+			int uid = TestHost.Arrive("Pam", "gb", "http://shop.example.com/home");
+			int second = TestHost.Arrive("Rui", "pt", "http://shop.example.com/home");
+			int third = TestHost.Arrive("Sol", "es", "http://shop.example.com/home");
+			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
+			try
+			{
+				ChatWindow w = AcceptRequest(console, uid);
+				ChatWindow w2 = AcceptRequest(console, second);
+				TestHost.OnUI(() => Console.Field<MenuItem>(w, "menuEndChat").PerformClick());
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => w2.Parent == Console.Field<DockControl>(console, "chatTab") && Console.Field<DockControl>(console, "chatTab").LayoutSystem.Controls.Count == 1)), "the second chat's tab did not become the first");
+				TestHost.OnUI(() => Console.Field<MenuItem>(w2, "menuEndChat").PerformClick());
+				ChatWindow w3 = AcceptRequest(console, third);
+				Assert.True(TestHost.OnUI(() => w3.Parent == Console.Field<DockControl>(console, "chatTab") && w3.Parent.Text == "Sol"));
+				TestHost.OnUI(() => Console.Field<MenuItem>(w3, "menuEndChat").PerformClick());
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0 && Console.Field<DockControl>(console, "chatTab").Text == "No Active Chat Sessions")), "the tab was not emptied");
 			}
 			finally
 			{
@@ -259,7 +297,7 @@ namespace Zalvitro.Tests
 			Request(console, uid);
 			Select(console, uid);
 			Console.Call(console, "OnAcceptChat", null, EventArgs.Empty);
-			ChatWindow w = Window(console);
+			ChatWindow w = Window(console, uid);
 			Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => w.Enabled)), "the accepted chat's window stayed disabled: " + Text(w, "statusLine") + ", " + Service(uid));
 			Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("accepted your chat")));
 			return w;
@@ -297,15 +335,15 @@ namespace Zalvitro.Tests
 			});
 		}
 
-		// The chat window in the console's Chat Space tab.
-		static ChatWindow Window(OpConsole console)
+		// The visitor's chat window in the console's Chat Space tabs (without a visitor, the first one).
+		static ChatWindow Window(OpConsole console, int uid = 0)
 		{
 			return TestHost.OnUI(() =>
 			{
 				DockControl tab = Console.Field<DockControl>(console, "chatTab");
 				for (int i = 0; i < tab.LayoutSystem.Controls.Count; i++)
 					foreach (Control c in tab.LayoutSystem.Controls[i].Controls)
-						if (c is ChatWindow)
+						if (c is ChatWindow && (uid == 0 || ((ChatWindow)c).SessionInfo.VisitorUID == uid))
 							return (ChatWindow)c;
 				return null;
 			});

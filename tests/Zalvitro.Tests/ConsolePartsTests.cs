@@ -73,13 +73,16 @@ namespace Zalvitro.Tests
 			}
 		}
 
-		// A rule alert's card picked as a click does, painted while the polls render the alerts again,
-		// is removed by Clear from the pane and from AlertEventManager.
+		// Each visitor that meets a rule gets a card of its own. A card picked as a click does, painted
+		// while the polls run, is removed by Clear from the pane and from AlertEventManager, and stays
+		// gone while the visitor stays on the page; the visitor's other card and the other visitor's
+		// card for the rule stay, once each, when the visitor opens another page.
 		[Fact]
 		public void PickedAlertIsCleared()
 		{
 			OpConsole console = Console.Start("alice@example.com", "alice123");
-			int uid = TestHost.Arrive("Uma", "gb", "http://shop.example.com/pricing");
+			int uid = TestHost.Arrive("Uma", "gb", "http://shop.example.com/pricing", "http://www.google.com/search?q=shoes");
+			int other = TestHost.Arrive("Vera", "gb", "http://shop.example.com/pricing");
 			List<Exception> escaped = new List<Exception>();
 			ThreadExceptionEventHandler record = (s, e) => escaped.Add(e.Exception);
 			Application.ThreadException += record;
@@ -87,28 +90,36 @@ namespace Zalvitro.Tests
 			{
 				GridEX alerts = Console.Field<GridEX>(console, "gridAerts");
 				TestHost.OnUI(() => Console.Field<DockControl>(console, "dockControl2").Focus());
-				Assert.True(TestHost.WaitFor(() => AlertCards(alerts, uid) == 1), "no alert card for the visitor");
+				Assert.True(TestHost.WaitFor(() => AlertCards(alerts, uid) == 2 && AlertCards(alerts, other) == 1), "no alert card for each visitor and rule");
 				DataGridView cards = Console.Field<DataGridView>(alerts, "grid");
 				TestHost.OnUI(() =>
 				{
-					foreach (DataGridViewRow line in cards.Rows)
-						if ("Uma".Equals(line.Cells[1].Value))
-							cards.CurrentCell = line.Cells[1];
+					// A card's lines: IPName, Status, AlertType, ...
+					for (int i = 0; i + 2 < cards.Rows.Count; i++)
+						if ("Uma".Equals(cards.Rows[i].Cells[1].Value) && "Visitor on Page".Equals(cards.Rows[i + 2].Cells[1].Value))
+							cards.CurrentCell = cards.Rows[i].Cells[1];
 					for (DateTime end = DateTime.Now.AddSeconds(7); DateTime.Now < end; )
 						cards.Refresh();
 				});
 				Assert.Empty(escaped);
+				Console.Call(console, "btnClearAlert_Click", null, EventArgs.Empty);
+				Assert.False(TestHost.WaitFor(() => AlertCards(alerts, uid) != 1, 7), "the cleared card came back, or the other went");
 				TestHost.Visitor("move " + uid + " http://shop.example.com/home");
 				Assert.True(TestHost.WaitFor(() => System.Array.IndexOf(Console.LiveRow(console, uid), "http://shop.example.com/home") >= 0));
-				Console.Call(console, "btnClearAlert_Click", null, EventArgs.Empty);
-				Assert.Equal(0, AlertCards(alerts, uid));
-				Assert.DoesNotContain(Console.Field<ArrayList>(AlertEventManager.Instance, "actionQueue").ToArray(), a => ((ActiveActions)a).VisitorUID == uid);
+				Assert.False(TestHost.WaitFor(() => AlertCards(alerts, uid) != 1, 4), "a card was shown twice");
+				Assert.Equal(1, AlertCards(alerts, other));
+				int left = 0;
+				foreach (ActiveActions a in Console.Field<ArrayList>(AlertEventManager.Instance, "actionQueue"))
+					if (a.VisitorUID == uid)
+						left += a.Actions.Count;
+				Assert.Equal(1, left);
 			}
 			finally
 			{
 				Application.ThreadException -= record;
 				Console.Stop(console);
 				TestHost.Visitor("leave " + uid);
+				TestHost.Visitor("leave " + other);
 			}
 		}
 

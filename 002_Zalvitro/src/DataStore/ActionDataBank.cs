@@ -164,6 +164,17 @@ namespace Zalvitro.DataStore{
 			}
 		}
 
+		// A rule met by one visitor: a copy with its own ID, keeping that visitor's URL and referrer.
+		internal Action Copy()
+		{
+			Action copy = (Action) this.MemberwiseClone();
+			lock (idGenerator)
+			{
+				copy.actionID = idGenerator.Next();
+			}
+			return copy;
+		}
+
 	}
 	#endregion
 

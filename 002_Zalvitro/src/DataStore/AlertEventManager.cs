@@ -266,7 +266,7 @@ namespace Zalvitro.DataStore
 
 		private void AppendAction(ref ActiveActions actions, Action ac)
 		{
-			actions.AddAction(ac);
+			actions.AddAction(ac.Copy());
 		}
 
 		public void ClearAlert(int visitorUID, int sessionID, DateTime sessionStartDate, int profileID, int alertID)
@@ -281,7 +281,9 @@ namespace Zalvitro.DataStore
 					if(aa.SessionID == sessionID)
 						if(aa.SessionDate.Equals(sessionStartDate))
 							if(aa.ProfileID == profileID)
-								actionQueue.RemoveAt(count);
+								for(int c = aa.Actions.Count - 1; c >= 0; c--)
+									if(((Action)aa.Actions[c]).ActionID == alertID)
+										aa.Actions.RemoveAt(c);
 			}
 		}
 

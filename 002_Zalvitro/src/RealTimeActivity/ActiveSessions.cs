@@ -113,7 +113,7 @@ namespace Zalvitro.RealTimeActivity
       bool found = false;
       if ((rtDS == null) || (rtDS.Tables.Count == 0))
         return;
-      int i, j;
+      int i, j, at = 0;
       for (i = 0;i < rtDS.Tables[0].Rows.Count;i++)
       {
         found = false;
@@ -126,10 +126,14 @@ namespace Zalvitro.RealTimeActivity
               if (int.Parse(rtDS.Tables[0].Rows[i]["sessionID"].ToString()) == int.Parse(boundDS.Tables[0].Rows[j]["sessionID"].ToString()))
               {
                 found = true;
+                at = j;
               }
             }
           }
         }
+        DataRow dr = rtDS.Tables[0].Rows[i];
+        // Alerts are raised when the session first appears and when the visitor opens another page.
+        bool entered = !found || !boundDS.Tables[0].Rows[at]["Current URL"].ToString().Equals(dr["currentURL"].ToString());
         if (!found)
         {
           // Add new session to bound grid
@@ -142,8 +146,8 @@ namespace Zalvitro.RealTimeActivity
           // Update session to bound grid
           UpdateSession(rtDS.Tables[0].Rows[i], i);
         }
-        DataRow dr = rtDS.Tables[0].Rows[i];
-        Zalvitro.DataStore.AlertEventManager.Instance.RaiseAlerts(Zalvitro.DataStore.AlertEvents.VisitorEntersSite, int.Parse(dr["visitorUID"].ToString()),
+        if (entered)
+          Zalvitro.DataStore.AlertEventManager.Instance.RaiseAlerts(Zalvitro.DataStore.AlertEvents.VisitorEntersSite, int.Parse(dr["visitorUID"].ToString()),
           DateTime.Parse(dr["sessionStartDate"].ToString()), int.Parse(dr["sessionID"].ToString()), int.Parse(dr["profileID"].ToString()),
           dr["currentURL"].ToString(), dr["referrerURL"].ToString(), dr["name"].ToString().Length > 0 ? dr["name"].ToString() : dr["ipAddress"].ToString(),
           dr["visitorState"].ToString(), dr["visitorCountry"].ToString());
