@@ -2122,10 +2122,10 @@ namespace Zalvitro.OperatorConsole
 			chatWindow.DisableControls();
 			chatWindow.SetStatusMessage("Waiting for visitor's response...");
 			
+			chatWindow.Dock = DockStyle.Fill;
 			// Check the number of tabs avaliable
 			if(ChatSessionManager.Instance.ActiveSessionCount == 1)
 			{
-				chatWindow.Dock = DockStyle.Fill;
 				tab = this.chatTab;
 				this.chatTab.Text = chatWindow.SessionInfo.Name;
 				chatWindow.ParentTabIndex = 0;

@@ -77,6 +77,7 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitForMessage("Do you still wish to proceed"));
 				ChatWindow w = Window(console, uid);
 				Assert.True(TestHost.OnUI(() => w.Parent.Text == "Jun" && first.Parent.Text == "Ines" && first.Parent.Controls.Count == 1), "the initiated chat is not in a tab of its own");
+				Assert.True(TestHost.OnUI(() => w.Size == w.Parent.ClientSize), "the initiated chat does not fill its tab");
 				Assert.False(TestHost.OnUI(() => w.Enabled));
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("opens a chat with you")), "the visitor was not asked");
 				TestHost.Visitor("accept " + uid);

@@ -63,11 +63,12 @@ namespace Zalvitro.Tests
 		[Fact]
 		public void VisitorAtARuleUrlRaisesTheRulesAlert()
 		{
-			int uid = TestHost.Arrive("Mia", "fr", "http://shop.example.com/pricing");
 			List<AlertEventArgs> alerts = new List<AlertEventArgs>();
 			AlertAvailable listen = a => { lock (alerts) alerts.Add(a); };
 			OpConsole console = Console.Start("alice@example.com", "alice123");
 			AlertEventManager.Instance.OnAlertAvailable += listen;
+			// The alert is raised when the visitor's session first appears in the live grid.
+			int uid = TestHost.Arrive("Mia", "fr", "http://shop.example.com/pricing");
 			try
 			{
 				Assert.True(TestHost.WaitFor(() => { lock (alerts) return alerts.Exists(a => a.AlertAction.VisitorUID == uid && ((Zalvitro.DataStore.Action)a.AlertAction.Actions[0]).Message == "A visitor is looking at the prices"); }), "no alert for the visitor at the pricing page");
