@@ -181,52 +181,38 @@ namespace Zalvitro.Tests
 			}
 		}
 
-		// Ending the chat in the second tab removes that tab only; ending the last chat empties the first.
+		// Ending the chat in the second tab removes that tab only; ending the first tab's chat hands
+		// that tab to the next chat; the last chat to end empties it, and a chat opened after that
+		// takes the emptied tab and empties it again when it ends.
 		[Fact]
 		public void EndChatClosesItOnTheServerAndEmptiesTheTab()
 		{
 			int uid = TestHost.Arrive("Noa", "gb", "http://shop.example.com/home");
 			int second = TestHost.Arrive("Otto", "de", "http://shop.example.com/home");
+			int third = TestHost.Arrive("Pam", "gb", "http://shop.example.com/home");
+			int fourth = TestHost.Arrive("Sol", "es", "http://shop.example.com/home");
 			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
+			Action<ChatWindow> end = x => TestHost.OnUI(() => Console.Field<MenuItem>(x, "menuEndChat").PerformClick());
+			Func<DockControl> first = () => Console.Field<DockControl>(console, "chatTab");
 			try
 			{
 				ChatWindow w = AcceptRequest(console, uid);
 				ChatWindow w2 = AcceptRequest(console, second);
-				TestHost.OnUI(() => Console.Field<MenuItem>(w2, "menuEndChat").PerformClick());
+				end(w2);
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + second).Contains("operator Alice closed the chat")), "the second chat was not closed on the server");
-				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").LayoutSystem.Controls.Count == 1)), "the second chat's tab stayed");
-				Assert.True(TestHost.OnUI(() => w.Parent == Console.Field<DockControl>(console, "chatTab") && w.Parent.Text == "Noa"), "the first chat lost its tab");
-				TestHost.OnUI(() => Console.Field<MenuItem>(w, "menuEndChat").PerformClick());
-				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("operator Alice closed the chat")), "the chat was not closed on the server");
-				Assert.True(TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0 && Console.Field<DockControl>(console, "chatTab").Text == "No Active Chat Sessions"), "the tab was not emptied");
-				Assert.Equal(0, ChatSessionManager.Instance.ActiveSessionCount);
-			}
-			finally
-			{
-				Stop(console);
-			}
-		}
-
-		// Ending the chat in the first tab leaves the next chat that tab; a chat opened after the last
-		// one ended takes the emptied tab and, when it ends, empties it again.
-		[Fact]
-		public void EndingTheFirstTabsChatHandsItsTabOn()
-		{
-			int uid = TestHost.Arrive("Pam", "gb", "http://shop.example.com/home");
-			int second = TestHost.Arrive("Rui", "pt", "http://shop.example.com/home");
-			int third = TestHost.Arrive("Sol", "es", "http://shop.example.com/home");
-			OpConsole console = StartAs("alice@example.com", "alice123", "bob@example.com", "bob123");
-			try
-			{
-				ChatWindow w = AcceptRequest(console, uid);
-				ChatWindow w2 = AcceptRequest(console, second);
-				TestHost.OnUI(() => Console.Field<MenuItem>(w, "menuEndChat").PerformClick());
-				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => w2.Parent == Console.Field<DockControl>(console, "chatTab") && Console.Field<DockControl>(console, "chatTab").LayoutSystem.Controls.Count == 1)), "the second chat's tab did not become the first");
-				TestHost.OnUI(() => Console.Field<MenuItem>(w2, "menuEndChat").PerformClick());
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => first().LayoutSystem.Controls.Count == 1)), "the second chat's tab stayed");
+				Assert.True(TestHost.OnUI(() => w.Parent == first() && w.Parent.Text == "Noa"), "the first chat lost its tab");
 				ChatWindow w3 = AcceptRequest(console, third);
-				Assert.True(TestHost.OnUI(() => w3.Parent == Console.Field<DockControl>(console, "chatTab") && w3.Parent.Text == "Sol"));
-				TestHost.OnUI(() => Console.Field<MenuItem>(w3, "menuEndChat").PerformClick());
-				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => Console.Field<DockControl>(console, "chatTab").Controls.Count == 0 && Console.Field<DockControl>(console, "chatTab").Text == "No Active Chat Sessions")), "the tab was not emptied");
+				end(w);
+				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("operator Alice closed the chat")), "the chat was not closed on the server");
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => w3.Parent == first() && first().LayoutSystem.Controls.Count == 1)), "the next chat's tab did not become the first");
+				end(w3);
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => first().Controls.Count == 0 && first().Text == "No Active Chat Sessions")), "the tab was not emptied");
+				ChatWindow w4 = AcceptRequest(console, fourth);
+				Assert.True(TestHost.OnUI(() => w4.Parent == first() && w4.Parent.Text == "Sol"));
+				end(w4);
+				Assert.True(TestHost.WaitFor(() => TestHost.OnUI(() => first().Controls.Count == 0 && first().Text == "No Active Chat Sessions")), "the tab was not emptied after a later chat");
+				Assert.Equal(0, ChatSessionManager.Instance.ActiveSessionCount);
 			}
 			finally
 			{
