@@ -113,6 +113,11 @@ namespace Zalvitro.Tests
 					if (a.VisitorUID == uid)
 						left += a.Actions.Count;
 				Assert.Equal(1, left);
+				// Vera arrived after Uma, so Uma's entry is not the queue's last: her new card must still show, once.
+				TestHost.Visitor("move " + uid + " http://shop.example.com/pricing");
+				Assert.True(TestHost.WaitFor(() => AlertCards(alerts, uid) == 2), "the page card did not come back");
+				Assert.False(TestHost.WaitFor(() => AlertCards(alerts, uid) != 2, 4), "a card was shown twice");
+				Assert.Equal(1, AlertCards(alerts, other));
 			}
 			finally
 			{

@@ -244,6 +244,7 @@ namespace Zalvitro.DataStore
                             {
                                 AppendAction(ref retVal, ac);
                                 found = true;
+                                break;
                             }
 			}
 
