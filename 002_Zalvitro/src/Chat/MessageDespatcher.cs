@@ -48,8 +48,8 @@ namespace Zalvitro.Chat
 
         public MessageDespatcher()
         {
-            messageQueue = new Queue();
-            typingIndicatorQueue = new Queue();
+            messageQueue = Queue.Synchronized(new Queue());
+            typingIndicatorQueue = Queue.Synchronized(new Queue());
             opInterfaces = new Zalvitro.Common.ISEngineProxy.OperatorInterfaces();
             opInterfacesSec = new OperatorInterfaces();
         }
