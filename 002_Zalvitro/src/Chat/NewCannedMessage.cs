@@ -516,8 +516,9 @@ namespace Zalvitro.Chat
 			// words and text reach the replacements below.
 			string contents = this.messageEditor.Rtf.Substring(this.messageEditor.Rtf.IndexOf("\\pard"));
 			contents = contents.Replace("\\pard", "");
-			// Removes the font, size, colour and paragraph words, and then all braces. What
-			// remains is text mixed with formatting words such as \b and \b0.
+			// Removes the font, size, colour and paragraph words, and then all braces but the
+			// escaped ones that the operator typed. What remains is text mixed with formatting
+			// words such as \b and \b0.
 			contents = contents.Replace("\\f0", "");
 			contents = contents.Replace("\\f1", "");
 			contents = contents.Replace("\\f2", "");
@@ -527,8 +528,12 @@ namespace Zalvitro.Chat
 			contents = contents.Replace("\\cf1", "");
 			contents = contents.Replace("\\cf2", "");
 			contents = contents.Replace("\\par", "");			
+			contents = contents.Replace("\\{", "\u0001");
+			contents = contents.Replace("\\}", "\u0002");
 			contents = contents.Replace("{", "");
 			contents = contents.Replace("}", "");
+			contents = contents.Replace("\u0001", "{");
+			contents = contents.Replace("\u0002", "}");
 			if(contents.Length >= 15 && contents.Substring(contents.Length-15)=="\\par\r\n\\par\r\n\r\n\0")
 			{
 				contents = contents.Substring(0,contents.Length - 15);

@@ -393,9 +393,14 @@ namespace Zalvitro.RealTimeActivity
 			currContent = currContent.Replace(@"\cf1", "");
 			currContent = currContent.Replace(@"\cf2", "");
 			currContent = currContent.Replace(@"\par", "");
-			// Braces are removed so only control words and text are left for encodedMessage.
+			// Braces are removed so only control words and text are left for encodedMessage; the
+			// escaped braces that the operator typed stay as braces.
+			currContent = currContent.Replace(@"\{", "\u0001");
+			currContent = currContent.Replace(@"\}", "\u0002");
 			currContent = currContent.Replace("{", "");
 			currContent = currContent.Replace("}", "");
+			currContent = currContent.Replace("\u0001", "{");
+			currContent = currContent.Replace("\u0002", "}");
 			// 15 is the length of \par, CRLF, \par, CRLF, CRLF and a null character (4+2+4+2+2+1).
 			if(currContent.Length > 15)
 				if(currContent.Substring(currContent.Length - 15) == @"\par" + "\r\n" + @"\par" + "\r\n" + "\r\n" + "\0")
