@@ -80,6 +80,10 @@ namespace Zalvitro.Chat
 		#region Transfer Monitor Despatcher
 		public void monitorTransferStatus()
 		{
+			if(transferStatusMonitor!=null)
+			{
+				transferStatusMonitor.interruptFetch();
+			}
 			transferStatusMonitor = new RTSD.AutonomusRequestDespatcher(2000,true,
 				new RTSD.RequestMethod(transferMonitorWorkerMethod),
 				"SessionTransferMonitor"
