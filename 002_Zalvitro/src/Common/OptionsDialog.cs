@@ -824,7 +824,7 @@ namespace Zalvitro.Common
 			}
 			if(chkUseProxy.Checked)
 			{
-				if(txtProxyAddress.Text.Trim().Length==0 && txtProxyPort.Text.Trim().Length==0)
+				if(txtProxyAddress.Text.Trim().Length==0 || txtProxyPort.Text.Trim().Length==0)
 				{
 					MessageBox.Show(this,"Invalid proxy configuration.\n Please enter a valid IP address and Port number for the proxy server",
 						"Invalid Network Settings",MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -848,35 +848,36 @@ namespace Zalvitro.Common
 			// Reached only after every check has passed, so a rejected Done press leaves config as
 			// the last load or link click left it.
 			config.MessageSettings.CustomInvitationMessage = customInvitationMsg.Text;
+			config.AudioSettings.VisitorEnterSoundEnabled = chkVisitorEnters.Checked;
 			if(chkVisitorEnters.Checked)
 			{
-				config.AudioSettings.VisitorEnterSoundEnabled = true;
 				config.AudioSettings.VisitorEnterSound = txtVisitorEnters.Text;
 			}
+			config.AudioSettings.VisitorLeavesSoundEnabled = chkVisitorLeaves.Checked;
 			if(chkVisitorLeaves.Checked)
 			{
-				config.AudioSettings.VisitorLeavesSoundEnabled = true;
 				config.AudioSettings.VisitorLeavesSound = txtVisitorLeaves.Text;
 			}
+			config.AudioSettings.ChatSoundEnabled = chkVisitorChat.Checked;
 			if(chkVisitorChat.Checked)
 			{
-				config.AudioSettings.ChatSoundEnabled = true;
 				config.AudioSettings.ChatSound = txtChat.Text;
 			}
+			config.AudioSettings.AlertSoundEnabled = chkAlert.Checked;
 			if(chkAlert.Checked)
 			{
-				config.AudioSettings.AlertSoundEnabled = true;
 				config.AudioSettings.AlertSound = txtAlert.Text;
 			}
+			config.AudioSettings.IncomingMessageSoundEnabled = chkIncomingMessage.Checked;
 			if(chkIncomingMessage.Checked)
 			{
-				config.AudioSettings.IncomingMessageSoundEnabled = true;
 				config.AudioSettings.IncomingMessageSound= txtIncomingMsg.Text;
 			}
 
+			config.NetworkSettings.UseProxy = chkUseProxy.Checked;
+			config.NetworkSettings.RequireAuthentication = chkUseProxy.Checked && chkAuthentication.Checked;
 			if(chkUseProxy.Checked)
 			{
-				config.NetworkSettings.UseProxy = true;
 				config.NetworkSettings.ProxyAddress = txtProxyAddress.Text;
 				config.NetworkSettings.ProxyPort = txtProxyPort.Text;
 
@@ -884,28 +885,15 @@ namespace Zalvitro.Common
 				// are stored only together with a proxy address and port.
 				if(chkAuthentication.Checked)
 				{
-					config.NetworkSettings.RequireAuthentication = true;
 					config.NetworkSettings.ProxyUser = txtProxyUser.Text;
 					config.NetworkSettings.ProxyPassword = txtProxyPassword.Text;
 				}
 			}
 
-			if(chkPopupChat.Checked)
-			{
-				config.GeneralSettings.IncomingChatPopupEnabled = true;
-			}
-			if(chkPoupAlerts.Checked)
-			{
-				config.GeneralSettings.IncomingAlertPopupEnabled = true;
-			}
-			if(chkWinStartup.Checked)
-			{
-				config.GeneralSettings.WinStartup = true;
-			}
-			if(chkAutoLogin.Checked)
-			{
-				config.GeneralSettings.AutoLogin = true;
-			}
+			config.GeneralSettings.IncomingChatPopupEnabled = chkPopupChat.Checked;
+			config.GeneralSettings.IncomingAlertPopupEnabled = chkPoupAlerts.Checked;
+			config.GeneralSettings.WinStartup = chkWinStartup.Checked;
+			config.GeneralSettings.AutoLogin = chkAutoLogin.Checked;
 			// Close runs only after saveConfiguration returns, so the dialog stays open if saving
 			// throws.
 			config.saveConfiguration();
@@ -914,11 +902,12 @@ namespace Zalvitro.Common
 
 		/// <summary>
 		/// The same fontDialog serves both font links, so it opens with whichever font it last
-		/// held. After it closes, its Font goes both to config and to the sample box.
+		/// held. When it closes with OK, its Font goes both to config and to the sample box.
 		/// </summary>
 		private void changeOpMsgFont_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			fontDialog.ShowDialog(this);
+			if(fontDialog.ShowDialog(this) != DialogResult.OK)
+				return;
 			config.MessageSettings.OperatorMessageFont = fontDialog.Font;
 			opMsgSample.Font = fontDialog.Font;
 		}
@@ -935,7 +924,8 @@ namespace Zalvitro.Common
 		}
 		private void changeVMsgFont_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			fontDialog.ShowDialog(this);
+			if(fontDialog.ShowDialog(this) != DialogResult.OK)
+				return;
 			config.MessageSettings.VisitorMessageFont = fontDialog.Font;
 			vMsgSample.Font = fontDialog.Font;
 		}
@@ -1106,40 +1096,35 @@ namespace Zalvitro.Common
 		/// </summary>
 		private void btnVisitorEnters_Click(object sender, System.EventArgs e)
 		{
-			openFileDialog.ShowDialog();
-			if(openFileDialog.FileName.Length == 0)
+			if(openFileDialog.ShowDialog() != DialogResult.OK || openFileDialog.FileName.Length == 0)
 				return;
 			txtVisitorEnters.Text = openFileDialog.FileName;			
 		}
 
 		private void btnVisitorLeaves_Click(object sender, System.EventArgs e)
 		{
-			openFileDialog.ShowDialog();
-			if(openFileDialog.FileName.Length == 0)
+			if(openFileDialog.ShowDialog() != DialogResult.OK || openFileDialog.FileName.Length == 0)
 				return;
 			txtVisitorLeaves.Text = openFileDialog.FileName;			
 		}
 
 		private void btnChat_Click(object sender, System.EventArgs e)
 		{
-			openFileDialog.ShowDialog();
-			if(openFileDialog.FileName.Length == 0)
+			if(openFileDialog.ShowDialog() != DialogResult.OK || openFileDialog.FileName.Length == 0)
 				return;
 			txtChat.Text = openFileDialog.FileName;			
 		}
 
 		private void btnAlert_Click(object sender, System.EventArgs e)
 		{
-			openFileDialog.ShowDialog();
-			if(openFileDialog.FileName.Length == 0)
+			if(openFileDialog.ShowDialog() != DialogResult.OK || openFileDialog.FileName.Length == 0)
 				return;
 			txtAlert.Text = openFileDialog.FileName;			
 		}
 
 		private void btnIncomingMsg_Click(object sender, System.EventArgs e)
 		{
-			openFileDialog.ShowDialog();
-			if(openFileDialog.FileName.Length == 0)
+			if(openFileDialog.ShowDialog() != DialogResult.OK || openFileDialog.FileName.Length == 0)
 				return;
 			txtIncomingMsg.Text = openFileDialog.FileName;			
 		}
