@@ -317,6 +317,11 @@ namespace Zalvitro.DataStore{
 				campaignType = CampaignType.GoogleContentAd.ToString();
 			}
 
+			if (!isPageAd && !isContentAd)
+			{
+				return;
+			}
+
 			Action tmpAction;
 			for(int i=0; i< actionsList.Count; i++)
 			{
@@ -365,12 +370,12 @@ namespace Zalvitro.DataStore{
 
 		private bool URLMatches(string url1, string url2)
 		{
-			if (url1.Length > url2.Length)
+			if (url2.Length > url1.Length)
 			{
 				return false;
 			}
-			string urlTore = url2.Substring(0 , url1.Length);
-			return url1.Equals(urlTore);
+			string urlTore = url1.Substring(0 , url2.Length);
+			return url2.Equals(urlTore);
 		}
 
 		private void GetCurrentPageActions(ref ArrayList list, int profileID, string currentURL)
@@ -504,6 +509,7 @@ namespace Zalvitro.DataStore{
 				if(((Action)actionsList[i]).ActionID== ac.ActionID)
 				{
 					actionsList.RemoveAt(i);
+					i--;
 				}
 			}
 		}
