@@ -21,6 +21,7 @@ namespace Zalvitro.DataStore
 			chatInfo = new ChatInfo();
 			feedbakInfo = new Feedback();
 			visitInfo = new VisitInfo();
+			technicalInfo = new TechnicalInfo();
 		}
 		#endregion
 		#region Singleton Mechanism
