@@ -31,6 +31,7 @@ namespace Zalvitro.RealTimeActivity
             }
             catch (Exception)
             {
+                chatInfo = null;
                 Zalvitro.Common.ConnectionMonitor.logFailedAttempt("ChatData");
             }
         }

@@ -43,6 +43,7 @@ namespace Zalvitro.RealTimeActivity
             }
             catch (Exception)
             {
+                feedbackInfo = null;
                 ConnectionMonitor.logFailedAttempt("FeedbackData");
             }
         }
