@@ -320,6 +320,8 @@ namespace Zalvitro.Chat
 		private void BoldText()
 		{
 			Font currentFont = this.messageEditor.SelectionFont;
+			if(currentFont == null)
+				return;
 			// XOR flips only the bold bit and keeps the rest: Bold|Italic ^ Bold gives Italic, and
 			// Italic ^ Bold gives Bold|Italic. A new Font is built because an existing Font cannot
 			// be changed.
@@ -335,6 +337,8 @@ namespace Zalvitro.Chat
 		private void ItalicText()
 		{
 			Font currentFont = this.messageEditor.SelectionFont;
+			if(currentFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(
 				currentFont.FontFamily, 
 				currentFont.Size, 
@@ -351,6 +355,8 @@ namespace Zalvitro.Chat
 		private void UnderlineText()
 		{
 			Font currentFont = this.messageEditor.SelectionFont;
+			if(currentFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(
 				currentFont.FontFamily, 
 				currentFont.Size, 
@@ -388,6 +394,8 @@ namespace Zalvitro.Chat
 		private void Strikethrough()
 		{
 			Font currentFont = this.messageEditor.SelectionFont;
+			if(currentFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(
 				currentFont.FontFamily, 
 				currentFont.Size, 

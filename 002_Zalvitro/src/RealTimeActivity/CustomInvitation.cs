@@ -262,6 +262,8 @@ namespace Zalvitro.RealTimeActivity
 		private void BoldText()
 		{
 			 System.Drawing.Font currFont = messageEditor.SelectionFont;
+			 if(currFont == null)
+				 return;
 			 // XOR flips just the bold bit and keeps the other styles: Bold|Italic ^ Bold gives
 			 // Italic, and a second click restores Bold|Italic.
 			 System.Drawing.Font newFont = new System.Drawing.Font(currFont.FontFamily, currFont.Size, currFont.Style ^ System.Drawing.FontStyle.Bold);
@@ -272,6 +274,8 @@ namespace Zalvitro.RealTimeActivity
 		private void ItalicText()
 		{
 			System.Drawing.Font currFont = messageEditor.SelectionFont;
+			if(currFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(currFont.FontFamily, currFont.Size, currFont.Style ^ System.Drawing.FontStyle.Italic);
 
 			messageEditor.SelectionFont = newFont;
@@ -284,6 +288,8 @@ namespace Zalvitro.RealTimeActivity
 		private void UnderlineText()
 		{
 			System.Drawing.Font currFont = messageEditor.SelectionFont;
+			if(currFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(currFont.FontFamily, currFont.Size, currFont.Style ^ System.Drawing.FontStyle.Underline);
 
 			messageEditor.SelectionFont = newFont;
@@ -317,6 +323,8 @@ namespace Zalvitro.RealTimeActivity
 		private void Strikethrough()
 		{
 			System.Drawing.Font currFont = messageEditor.SelectionFont;
+			if(currFont == null)
+				return;
 			System.Drawing.Font newFont = new System.Drawing.Font(currFont.FontFamily, currFont.Size, currFont.Style ^ System.Drawing.FontStyle.Strikeout);
 
 			messageEditor.SelectionFont = newFont;
