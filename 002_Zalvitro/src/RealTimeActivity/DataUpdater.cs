@@ -54,12 +54,18 @@ namespace Zalvitro.RealTimeActivity
 				//initializing the flag to stay active
 				continueProcess = true;
 				Trace.WriteLine("Starting Thread...");
-				updaterThread = new Thread(new ThreadStart(controller.Invoke));
+				updaterThread = new Thread(new ThreadStart(runUpdate));
 				updaterThread.Start();
-				Trace.WriteLine("invoking UpdateComplete Event");
-				if (updateComplete != null)
-					updateComplete(new DataUpdaterEventArgs("Done"));
 			}//end if Recursive
+		}
+
+		private void runUpdate()
+		{
+			controller.Invoke();
+			Trace.WriteLine("invoking UpdateComplete Event");
+			UpdateCompleteEventHandler handler = updateComplete;
+			if (handler != null)
+				handler(new DataUpdaterEventArgs("Done"));
 		}
 
 		public void stopUpdate()
