@@ -245,7 +245,7 @@ namespace Zalvitro.RealTimeActivity
 
 		private void btnSave_Click(object sender, System.EventArgs e)
 		{
-			this.DialogResult = DialogResult.Cancel;
+			this.DialogResult = DialogResult.None;
 			
 			// Trim makes a name of only spaces count as empty; the other fields may be blank.
 			if(this.txtName.Text.Trim().Length == 0)
