@@ -67,7 +67,11 @@ namespace Zalvitro.RealTimeActivity
             }
             catch (Exception)
             {
-                onFailure(new InvitationEventArgs(Name));
+                OnSendFailure failureHandler = onFailure;
+                if (failureHandler != null)
+                {
+                    failureHandler(new InvitationEventArgs(Name));
+                }
             }
         }
 
