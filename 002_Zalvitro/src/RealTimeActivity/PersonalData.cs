@@ -47,6 +47,7 @@ namespace Zalvitro.RealTimeActivity
 			}
 			catch(Exception ex)
 			{
+				personalInfo = null;
 				ConnectionMonitor.logFailedAttempt("PersonalData");
 			}
 		}
