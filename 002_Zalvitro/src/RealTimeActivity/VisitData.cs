@@ -22,6 +22,7 @@ namespace Zalvitro.RealTimeActivity
 			}
 			catch(Exception )
 			{
+				visitInfo = null;
 				ConnectionMonitor.logFailedAttempt("VisitData");
 			}			
 
@@ -68,8 +69,11 @@ namespace Zalvitro.RealTimeActivity
 				SelectedVisitor.Instance.visitInfo.CurrentURL		=	visitInfo.currentURL;
 				SelectedVisitor.Instance.visitInfo.EntryPage =   visitInfo.entryPage;
 				SelectedVisitor.Instance.visitInfo.Footprints = visitInfo.footprints;
-				SelectedVisitor.Instance.visitInfo.Keywords  = visitInfo.keywords.keyword;
-				SelectedVisitor.Instance.visitInfo.SearchEngine = visitInfo.keywords.searchEngine;
+				if(visitInfo.keywords != null)
+				{
+					SelectedVisitor.Instance.visitInfo.Keywords  = visitInfo.keywords.keyword;
+					SelectedVisitor.Instance.visitInfo.SearchEngine = visitInfo.keywords.searchEngine;
+				}
 				SelectedVisitor.Instance.visitInfo.PreviousVisitDate = visitInfo.lastVisitDate;
 				SelectedVisitor.Instance.visitInfo.PageViews	=	visitInfo.pageViews;
 				SelectedVisitor.Instance.visitInfo.PreviousVisitCount = visitInfo.prevVistCount;
