@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,6 +73,12 @@ namespace Zalvitro.Tests
 			try
 			{
 				Assert.True(TestHost.WaitFor(() => { lock (alerts) return alerts.Exists(a => a.AlertAction.VisitorUID == uid && ((Zalvitro.DataStore.Action)a.AlertAction.Actions[0]).Message == "A visitor is looking at the prices"); }), "no alert for the visitor at the pricing page");
+				// A visitor from a page of the partner's site meets the affiliate rule, and neither
+				// visitor, who came from no ad, meets the ad campaign rule.
+				int partner = TestHost.Arrive("Nora", "fr", "http://shop.example.com/home", "http://partner.example.net/reviews?id=7");
+				Assert.True(TestHost.WaitFor(() => { lock (alerts) return alerts.Exists(a => a.AlertAction.VisitorUID == partner && ((Zalvitro.DataStore.Action)a.AlertAction.Actions[0]).Message == "A visitor came from a partner"); }), "no alert for the visitor from the partner's site");
+				lock (alerts)
+					Assert.DoesNotContain(alerts, a => a.AlertAction.Actions.ToArray().Any(x => ((Zalvitro.DataStore.Action)x).ActionCondition == AlertCondition.ReferredFromGoogleCampaign));
 			}
 			finally
 			{
@@ -95,6 +102,28 @@ namespace Zalvitro.Tests
 					Console.Call(dialog, "btnSave_Click", null, none);
 				});
 				Assert.True(TestHost.WaitFor(() => TestHost.Visitor("inbox " + uid).Contains("invitation from operator Alice: Hi Omar, can I help you with your refund?  (accept")), TestHost.Visitor("inbox " + uid));
+				// The server cannot be reached when she sends to another visitor: the failed
+				// invitation must leave the program running.
+				int other = TestHost.Arrive("Pia", "in", "http://shop.example.com/home");
+				Select(console, other);
+				dialog = OpenModal(() => Console.Call(console, "OnSendInviation", null, none), "CustomInvitation");
+				TestHost.Server.Stop();
+				try
+				{
+					TestHost.OnUI(() =>
+					{
+						Console.Field<RichTextBox>(dialog, "messageEditor").SelectedText = "Hello Pia";
+						Console.Call(dialog, "btnSave_Click", null, none);
+					});
+					Thread.Sleep(1500);
+				}
+				finally
+				{
+					TestHost.Server.Start(TestHost.Port);
+				}
+				int later = TestHost.Arrive("Quinn", "in", "http://shop.example.com/home");
+				Assert.True(TestHost.WaitFor(() => Console.LiveRow(console, later) != null), "the live grid stopped after the failed invitation");
+				Assert.DoesNotContain("Hello Pia", TestHost.Visitor("inbox " + other));
 			}
 			finally
 			{
@@ -114,6 +143,15 @@ namespace Zalvitro.Tests
 				Enter(console, "docContactInfo");
 				Assert.True(TestHost.WaitFor(() => Cell(console, "gridContactInfo", 2) is string), "the contact tab never filled");
 				Form dialog = OpenModal(() => Console.Call(console, "updateInfo_LinkClicked", null, null), "EditContact");
+				// A blank name is refused and the dialog stays open with the operator's edits.
+				TestHost.OnUI(() =>
+				{
+					Console.Field<TextBox>(dialog, "txtName").Text = " ";
+					Console.Field<TextBox>(dialog, "txtEmail").Text = "olivia@example.org";
+					Console.Call(dialog, "btnSave_Click", null, none);
+				});
+				Thread.Sleep(500);
+				Assert.True(TestHost.OnUI(() => dialog.Visible && Console.Field<TextBox>(dialog, "txtEmail").Text == "olivia@example.org"), "the dialog closed on a blank name");
 				TestHost.OnUI(() =>
 				{
 					Console.Field<TextBox>(dialog, "txtName").Text = "Olivia Stone";
