@@ -2506,8 +2506,8 @@ namespace Zalvitro.OperatorConsole
 		}
 
 		/// <summary>
-		/// Converts the status text for ResetInteractOptions; any string without a case, including
-		/// "ChattingActive", returns SurfingSessionEnded. That value has no case in
+		/// Converts the status text for ResetInteractOptions; any string without a case, such as
+		/// "InvitationSent", returns SurfingSessionEnded. That value has no case in
 		/// ResetInteractOptions, so selecting such a row leaves the commands as they were.
 		/// </summary>
 		private SessionStatus getStatus(string statusString)
@@ -2536,6 +2536,12 @@ namespace Zalvitro.OperatorConsole
 					break;
 				case "AcceptedChatRequest" : 
 					stat = SessionStatus.AcceptedChatRequest;
+					break;
+				case "ChattingActive" : 
+					stat = SessionStatus.ChattingActive;
+					break;
+				case "ChattingInactive" : 
+					stat = SessionStatus.ChattingInactive;
 					break;
 			}
 			return stat;
@@ -3151,9 +3157,9 @@ namespace Zalvitro.OperatorConsole
 			// Populate Feedback Stuff Here
 			this.dsChatInfo.Tables[0].Columns.Add("Pre-Chat Form Response");
 
-			// The feedback columns are fixed when the table is built. Example: responses keyed
-			// "Topic" and "Product" become columns 10 and 11; with no feedback, a single "None"
-			// column is added.
+			// The feedback columns are first set when the table is built, and UpdateChatData adds
+			// one for each further response. Example: responses keyed "Topic" and "Product" become
+			// columns 10 and 11; with no feedback, a single "None" column is added.
 			if(Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.IsEmpty)
 				this.dsChatInfo.Tables[0].Columns.Add("None");
 			else
@@ -3308,14 +3314,23 @@ namespace Zalvitro.OperatorConsole
 					
 					int j;
 
+					// A previous visitor's responses are cleared first.
+					for(j=10;j<this.dsChatInfo.Tables[0].Columns.Count;j++)
+						chatInfo[j] = "";
+
 					if(!Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.IsEmpty)
 					{
 						// Example: two responses are written to columns 10 and 11 (j minus 10
-						// gives 0 and 1). The response count must fit the feedback columns created
-						// in initInfoGrids; an index past them throws and the outer catch absorbs
-						// it.
+						// gives 0 and 1). A response past the feedback columns created in
+						// initInfoGrids gets a new column named by its question.
 						for(j=10;j<Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.Count+10;j++)
 						{
+							if(j == this.dsChatInfo.Tables[0].Columns.Count)
+							{
+								this.dsChatInfo.Tables[0].Columns.Add(Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.GetKey(j-10));
+								this.gridChatInfo.RetrieveStructure();
+								this.gridChatInfo.RootTable.Columns[8].ColumnType = ColumnType.Link;
+							}
 							chatInfo[j] = Zalvitro.DataStore.SelectedVisitor.Instance.feedbakInfo.ResponseCollections.Get(j-10);
 						}
 					}
@@ -3323,10 +3338,13 @@ namespace Zalvitro.OperatorConsole
 					if(!isUpdate)
 						this.dsChatInfo.Tables[0].Rows.Add(chatInfo);
 				}
-				System.Threading.Monitor.Exit(this.syncObjectChatData);
 			}
 			catch(Exception e)
 			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this.syncObjectChatData);
 			}
 			this.loadingChatInfo.Visible = false;
 		}

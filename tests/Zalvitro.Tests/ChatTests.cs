@@ -34,6 +34,14 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => Text(w, "statusLine") == "Hana is typing..."), "the typing status never reached the status line");
 				TestHost.Visitor("say " + uid + " hi there");
 				Assert.True(TestHost.WaitFor(() => Text(w, "transcript").Contains("Hana: hi there")), "the visitor's line never reached the transcript");
+				// After another visitor's request is selected, selecting Hana's chatting row turns Accept off.
+				int other = TestHost.Arrive("Hugo", "de", "http://shop.example.com/home");
+				Request(console, other);
+				Select(console, other);
+				Assert.True(TestHost.WaitFor(() => Status(console, uid) == "ChattingActive"));
+				Select(console, uid);
+				Assert.False(TestHost.OnUI(() => Console.Field<TD.SandBar.ButtonItem>(console, "tbAccept").Enabled), "Accept stayed on for a chatting row");
+				TestHost.Visitor("close " + other);
 			}
 			finally
 			{
@@ -131,6 +139,18 @@ namespace Zalvitro.Tests
 				Transfer(w, null);
 				Thread.Sleep(1500);
 				Assert.DoesNotContain("being transferred", Service(uid));
+				// A transfer that cannot reach the server is told to Alice, and her chat stays.
+				TestHost.TakeMessages();
+				TestHost.Server.Stop();
+				try
+				{
+					Transfer(w, "Bob");
+					Assert.True(TestHost.WaitForMessage("has been declined"), "the failed transfer was not told");
+				}
+				finally
+				{
+					TestHost.Server.Start(TestHost.Port);
+				}
 				Transfer(w, "Bob");
 				int chat = TestHost.OnUI(() => w.SessionInfo.ChatSessionID);
 				Assert.True(TestHost.WaitFor(() => Service(uid).Contains("being transferred")), "the transfer never reached the server");

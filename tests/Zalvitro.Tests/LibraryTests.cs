@@ -41,7 +41,9 @@ namespace Zalvitro.Tests
 		{
 			int uid = TestHost.Arrive("Liam", "de", "http://shop.example.com/catalog");
 			TestHost.Visitor("feedback " + uid + " What do you need? = a refund");
+			TestHost.Visitor("feedback " + uid + " Order number? = 4711");
 			TestHost.Visitor("chat " + uid);
+			int other = TestHost.Arrive("Lena", "de", "http://shop.example.com/home");
 			OpConsole console = Console.Start("alice@example.com", "alice123");
 			try
 			{
@@ -53,6 +55,10 @@ namespace Zalvitro.Tests
 				Enter(console, "dockChatInfo");
 				Assert.True(TestHost.WaitFor(() => "1".Equals(Cell(console, "gridChatInfo", 7))), "chat tab: " + Cell(console, "gridChatInfo", 7));
 				Assert.Equal("a refund", Cell(console, "gridChatInfo", 10));
+				Assert.Equal("4711", Cell(console, "gridChatInfo", 11));
+				// Another visitor gave no answers: the chat tab must not keep Liam's.
+				Select(console, other);
+				Assert.True(TestHost.WaitFor(() => Zalvitro.DataStore.SelectedVisitor.Instance.chatInfo.visitorUID == other && "".Equals(Cell(console, "gridChatInfo", 10))), "chat tab answer: " + Cell(console, "gridChatInfo", 10));
 			}
 			finally
 			{
@@ -79,6 +85,13 @@ namespace Zalvitro.Tests
 				Assert.True(TestHost.WaitFor(() => { lock (alerts) return alerts.Exists(a => a.AlertAction.VisitorUID == partner && ((Zalvitro.DataStore.Action)a.AlertAction.Actions[0]).Message == "A visitor came from a partner"); }), "no alert for the visitor from the partner's site");
 				lock (alerts)
 					Assert.DoesNotContain(alerts, a => a.AlertAction.Actions.ToArray().Any(x => ((Zalvitro.DataStore.Action)x).ActionCondition == AlertCondition.ReferredFromGoogleCampaign));
+				// Opening another page raises her alerts again without a second affiliate card.
+				int seen;
+				lock (alerts) seen = alerts.Count;
+				TestHost.Visitor("move " + partner + " http://shop.example.com/contact");
+				Assert.True(TestHost.WaitFor(() => { lock (alerts) return alerts.Count > seen; }), "no alert after she opened another page");
+				lock (alerts)
+					Assert.Single(alerts.Last(a => a.AlertAction.VisitorUID == partner).AlertAction.Actions.ToArray(), x => ((Zalvitro.DataStore.Action)x).ActionCondition == AlertCondition.RefferredFromAffiliateSites);
 			}
 			finally
 			{

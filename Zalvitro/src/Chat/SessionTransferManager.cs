@@ -147,6 +147,8 @@ namespace Zalvitro.Chat
 			}
 			catch(Exception ex)
 			{
+				// The request never reached the server, so the chat stays with this operator.
+				TransferDeclined(new TransferEventArgs(session.ChatSessionID,session.ToOperator,session.ToDept));
 			}
 		}
 		#endregion

@@ -176,7 +176,7 @@ namespace Zalvitro.DataStore
 							{
 								for(int c = 0; c < aa.Actions.Count ; c++)
 								{
-									if(((Action)aa.Actions[c]).ActionCondition == AlertCondition.RefferredFromAffiliateSites && ((Action)aa.Actions[c]).CategoryData.Equals(referrerURL))
+									if(((Action)aa.Actions[c]).ActionCondition == AlertCondition.RefferredFromAffiliateSites && ((Action)aa.Actions[c]).ReferrerURL.Equals(referrerURL))
                                         retVal = true;
 								}
 							}

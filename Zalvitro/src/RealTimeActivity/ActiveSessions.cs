@@ -307,7 +307,7 @@ namespace Zalvitro.RealTimeActivity
                 session1.Country = dr["visitorcountry"].ToString();
                 session1.TransferredFromID = int.Parse(dr["operatorID"].ToString());
                 session1.TransferredFromName = dr["operatorName"].ToString();
-                if(int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID)
+                if(dr["transferredToOp"] != System.DBNull.Value && int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID)
                 {
                   Chat.ChatSessionManager.Instance.EnqueueChat(session1);
                   dr1["Status"] = SessionStatus.TransferRequested.ToString();
@@ -524,7 +524,7 @@ namespace Zalvitro.RealTimeActivity
                         session.Country = dr["visitorCountry"].ToString();
                         session.TransferredFromID = int.Parse(dr["operatorID"].ToString());
                         session.TransferredFromName = dr["operatorName"].ToString();
-                        if(int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID)
+                        if(dr["transferredToOp"] != System.DBNull.Value && int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID)
                         {
                           Chat.ChatSessionManager.Instance.EnqueueChat(session);
                           boundDS.Tables[0].Rows[rowIndex]["Status"] = SessionStatus.TransferRequested.ToString();
@@ -539,13 +539,13 @@ namespace Zalvitro.RealTimeActivity
                         }
                       }
                       else if(int.Parse(dr["transferStatus"].ToString())==(int)Common.TransferStatus.TransferCompleted && 
-                        int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID && 
+                        dr["transferredToOp"] != System.DBNull.Value && int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID && 
                         int.Parse(dr["transferredToDept"].ToString()) == Common.OperatorInfo.Instance.deptID)
                       {
                         boundDS.Tables[0].Rows[rowIndex]["Status"] = SessionStatus.TransferCompleted.ToString();
                       }
                       else if(int.Parse(dr["transferStatus"].ToString())==(int)Common.TransferStatus.TransferDeclined && 
-                        int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID && 
+                        dr["transferredToOp"] != System.DBNull.Value && int.Parse(dr["transferredToOp"].ToString()) == Common.OperatorInfo.Instance.operatorID && 
                         int.Parse(dr["transferredToDept"].ToString()) == Common.OperatorInfo.Instance.deptID)
                       {
                         boundDS.Tables[0].Rows[rowIndex]["Status"] = SessionStatus.TransferDeclined.ToString();

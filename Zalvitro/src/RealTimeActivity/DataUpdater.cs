@@ -61,7 +61,13 @@ namespace Zalvitro.RealTimeActivity
 
 		private void runUpdate()
 		{
-			controller.Invoke();
+			// Recursive mode repeats the update until stopUpdate clears the flag.
+			while(continueProcess)
+			{
+				controller.Invoke();
+				if(waitAfterRecursion)
+					Thread.Sleep(waitPeriod);
+			}
 			Trace.WriteLine("invoking UpdateComplete Event");
 			UpdateCompleteEventHandler handler = updateComplete;
 			if (handler != null)
